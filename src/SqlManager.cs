@@ -9,8 +9,8 @@ namespace Emu_Farm
 {
     public class SqlManager
     {
-        static string localAddr = "db.example";
-        static string remoteAddr = "db.example";
+        static string localAddr = Properties.Settings.Default.DatabaseServer;
+        static string remoteAddr = Properties.Settings.Default.DatabaseServer;
         static string serverAddr;
         static string connectionstring;
         static MySqlConnection m_cn = new MySqlConnection();

@@ -1,0 +1,585 @@
+CREATE DATABASE IF NOT EXISTS emu_farm CHARACTER SET utf8mb4 COLLATE utf8mb4_unicode_ci;
+USE emu_farm;
+
+-- changed_by (and feedback.user_id): the user id SqlManager passes (0 before login), so no foreign key.
+
+-- owners, farms, access levels, users
+CREATE TABLE IF NOT EXISTS owners (
+    owner_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    owner_name VARCHAR(100) NOT NULL,
+    street1 VARCHAR(100) NOT NULL DEFAULT '',
+    street2 VARCHAR(100) NOT NULL DEFAULT '',
+    city VARCHAR(100) NOT NULL DEFAULT '',
+    state VARCHAR(50) NOT NULL DEFAULT '',
+    postal VARCHAR(20) NOT NULL DEFAULT '',
+    changed_by INT NULL,
+    created_at DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+CREATE TABLE IF NOT EXISTS farms (
+    farm_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    owner_id INT NOT NULL,
+    farm_name VARCHAR(100) NOT NULL,
+    street1 VARCHAR(100) NOT NULL DEFAULT '',
+    street2 VARCHAR(100) NOT NULL DEFAULT '',
+    city VARCHAR(100) NOT NULL DEFAULT '',
+    state VARCHAR(50) NOT NULL DEFAULT '',
+    postal VARCHAR(20) NOT NULL DEFAULT '',
+    changed_by INT NULL,
+    created_at DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    FOREIGN KEY (owner_id) REFERENCES owners (owner_id)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+-- access levels: farm_id NULL = global (root levels); a smaller level_rank is a higher level
+CREATE TABLE IF NOT EXISTS access_levels (
+    level_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    level_name VARCHAR(100) NOT NULL,
+    farm_id INT NULL,
+    level_rank INT NOT NULL,
+    changed_by INT NULL,
+    FOREIGN KEY (farm_id) REFERENCES farms (farm_id)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+CREATE TABLE IF NOT EXISTS permission_types (
+    type_id INT NOT NULL PRIMARY KEY,
+    type_name VARCHAR(100) NOT NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+CREATE TABLE IF NOT EXISTS level_permissions (
+    level_id INT NOT NULL,
+    type_id INT NOT NULL,
+    changed_by INT NULL,
+    PRIMARY KEY (level_id, type_id),
+    FOREIGN KEY (level_id) REFERENCES access_levels (level_id) ON DELETE CASCADE,
+    FOREIGN KEY (type_id) REFERENCES permission_types (type_id)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+-- password_hash = SHA2(password, 256); the key name makes a duplicate's error text hold "UNIQUE"
+CREATE TABLE IF NOT EXISTS users (
+    user_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    username VARCHAR(50) NOT NULL,
+    password_hash CHAR(64) NOT NULL,
+    owner_id INT NOT NULL,
+    farm_id INT NOT NULL,
+    level_id INT NOT NULL,
+    email VARCHAR(255) NOT NULL DEFAULT '',
+    phone BIGINT NULL,
+    needs_pass_reset BOOLEAN NOT NULL DEFAULT 0,
+    street1 VARCHAR(100) NOT NULL DEFAULT '',
+    street2 VARCHAR(100) NOT NULL DEFAULT '',
+    city VARCHAR(100) NOT NULL DEFAULT '',
+    state VARCHAR(50) NOT NULL DEFAULT '',
+    postal VARCHAR(20) NOT NULL DEFAULT '',
+    changed_by INT NULL,
+    created_at DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    UNIQUE KEY UNIQUE_username (username),
+    FOREIGN KEY (owner_id) REFERENCES owners (owner_id),
+    FOREIGN KEY (farm_id) REFERENCES farms (farm_id),
+    FOREIGN KEY (level_id) REFERENCES access_levels (level_id)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+CREATE TABLE IF NOT EXISTS password_changes (
+    change_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    user_id INT NOT NULL,
+    reason VARCHAR(255) NOT NULL DEFAULT '',
+    changed_at DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    FOREIGN KEY (user_id) REFERENCES users (user_id)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+-- feedback_type: 0 bug, 1 suggestion
+CREATE TABLE IF NOT EXISTS feedback (
+    feedback_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    user_id INT NULL,
+    feedback_type INT NOT NULL,
+    comment TEXT NULL,
+    created_at DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+-- seasons: the first seven columns in the order of Season(DataRow)
+CREATE TABLE IF NOT EXISTS seasons (
+    season_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    season_name VARCHAR(100) NOT NULL,
+    start_date DATE NOT NULL,
+    end_date DATE NOT NULL,
+    comments TEXT NULL,
+    is_open BOOLEAN NOT NULL DEFAULT 1,
+    farm_id INT NOT NULL,
+    changed_by INT NULL,
+    FOREIGN KEY (farm_id) REFERENCES farms (farm_id)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+-- locations: group (lay) locations hold bird groups; incubator locations (rooms) hold devices
+CREATE TABLE IF NOT EXISTS group_locations (
+    group_location_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    farm_id INT NOT NULL,
+    location_name VARCHAR(100) NOT NULL,
+    changed_by INT NULL,
+    UNIQUE KEY UNIQUE_group_location (farm_id, location_name),
+    FOREIGN KEY (farm_id) REFERENCES farms (farm_id)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+CREATE TABLE IF NOT EXISTS inc_locations (
+    inc_location_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    farm_id INT NOT NULL,
+    location_name VARCHAR(100) NOT NULL,
+    changed_by INT NULL,
+    UNIQUE KEY UNIQUE_inc_location (farm_id, location_name),
+    FOREIGN KEY (farm_id) REFERENCES farms (farm_id)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+-- devices: one table; device_type_id 1 Incubator, 2 Hatcher, 3 Batcher
+CREATE TABLE IF NOT EXISTS device_types (
+    device_type_id INT NOT NULL PRIMARY KEY,
+    type_name VARCHAR(50) NOT NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+CREATE TABLE IF NOT EXISTS devices (
+    device_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    device_type_id INT NOT NULL,
+    inc_location_id INT NOT NULL,
+    make VARCHAR(100) NOT NULL DEFAULT '',
+    model VARCHAR(100) NOT NULL DEFAULT '',
+    year_purchased INT NULL,
+    comments TEXT NULL,
+    FOREIGN KEY (device_type_id) REFERENCES device_types (device_type_id),
+    FOREIGN KEY (inc_location_id) REFERENCES inc_locations (inc_location_id)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+-- name tables
+CREATE TABLE IF NOT EXISTS genders (
+    gender_id INT NOT NULL PRIMARY KEY,
+    gender_name VARCHAR(50) NOT NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+CREATE TABLE IF NOT EXISTS bird_add_reasons (
+    reason_id INT NOT NULL PRIMARY KEY,
+    reason_name VARCHAR(100) NOT NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+CREATE TABLE IF NOT EXISTS bird_removal_reasons (
+    reason_id INT NOT NULL PRIMARY KEY,
+    reason_name VARCHAR(100) NOT NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+CREATE TABLE IF NOT EXISTS egg_statuses (
+    status_id INT NOT NULL PRIMARY KEY,
+    status_name VARCHAR(50) NOT NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+CREATE TABLE IF NOT EXISTS egg_treatments (
+    treatment_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    treatment_name VARCHAR(100) NOT NULL,
+    description TEXT NULL,
+    changed_by INT NULL,
+    UNIQUE KEY UNIQUE_treatment_name (treatment_name)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+CREATE TABLE IF NOT EXISTS lay_weather (
+    weather_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    weather_name VARCHAR(100) NOT NULL,
+    UNIQUE KEY UNIQUE_weather_name (weather_name)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+CREATE TABLE IF NOT EXISTS lay_conditions (
+    condition_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    condition_name VARCHAR(100) NOT NULL,
+    UNIQUE KEY UNIQUE_condition_name (condition_name)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+CREATE TABLE IF NOT EXISTS egg_transfer_reasons (
+    reason_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    reason_name VARCHAR(100) NOT NULL,
+    UNIQUE KEY UNIQUE_transfer_reason (reason_name)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+-- birds and groups
+CREATE TABLE IF NOT EXISTS bird_groups (
+    group_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    group_location_id INT NOT NULL,
+    comments TEXT NULL,
+    is_active BOOLEAN NOT NULL DEFAULT 1,
+    created_at DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    changed_by INT NULL,
+    FOREIGN KEY (group_location_id) REFERENCES group_locations (group_location_id)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+-- eggs: received_date, transfer_reason_id, source_description tell how the egg came to its
+-- current farm (NULL for eggs laid there); egg_transfers keeps every transfer (from_farm_id NULL = unmanaged farm)
+CREATE TABLE IF NOT EXISTS eggs (
+    egg_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    farm_id INT NOT NULL,
+    lay_date DATE NULL,
+    lay_location_id INT NULL,
+    lay_group_id INT NULL,
+    weight INT NULL,
+    treatment_id INT NULL,
+    weather_id INT NULL,
+    condition_id INT NULL,
+    outside_temp INT NULL,
+    celsius BOOLEAN NOT NULL DEFAULT 1,
+    comment TEXT NULL,
+    status_id INT NOT NULL DEFAULT 1,
+    received_date DATE NULL,
+    transfer_reason_id INT NULL,
+    source_description TEXT NULL,
+    changed_by INT NULL,
+    created_at DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    FOREIGN KEY (farm_id) REFERENCES farms (farm_id),
+    FOREIGN KEY (lay_location_id) REFERENCES group_locations (group_location_id),
+    FOREIGN KEY (lay_group_id) REFERENCES bird_groups (group_id),
+    FOREIGN KEY (treatment_id) REFERENCES egg_treatments (treatment_id),
+    FOREIGN KEY (weather_id) REFERENCES lay_weather (weather_id),
+    FOREIGN KEY (condition_id) REFERENCES lay_conditions (condition_id),
+    FOREIGN KEY (status_id) REFERENCES egg_statuses (status_id),
+    FOREIGN KEY (transfer_reason_id) REFERENCES egg_transfer_reasons (reason_id)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+CREATE TABLE IF NOT EXISTS birds (
+    bird_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    farm_id INT NOT NULL,
+    bird_name VARCHAR(100) NOT NULL DEFAULT '',
+    tracking_id VARCHAR(100) NOT NULL DEFAULT '',
+    gender_id INT NOT NULL,
+    egg_id INT NULL,
+    add_reason_id INT NOT NULL,
+    is_active BOOLEAN NOT NULL DEFAULT 1,
+    changed_by INT NULL,
+    created_at DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    UNIQUE KEY UNIQUE_bird_egg (egg_id),
+    FOREIGN KEY (farm_id) REFERENCES farms (farm_id),
+    FOREIGN KEY (gender_id) REFERENCES genders (gender_id),
+    FOREIGN KEY (egg_id) REFERENCES eggs (egg_id),
+    FOREIGN KEY (add_reason_id) REFERENCES bird_add_reasons (reason_id)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+CREATE TABLE IF NOT EXISTS bird_group_members (
+    group_id INT NOT NULL,
+    bird_id INT NOT NULL,
+    added_at DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    changed_by INT NULL,
+    PRIMARY KEY (group_id, bird_id),
+    FOREIGN KEY (group_id) REFERENCES bird_groups (group_id),
+    FOREIGN KEY (bird_id) REFERENCES birds (bird_id)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+CREATE TABLE IF NOT EXISTS bird_removals (
+    removal_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    bird_id INT NOT NULL,
+    reason_id INT NOT NULL,
+    removal_date DATE NOT NULL,
+    comment TEXT NULL,
+    changed_by INT NULL,
+    FOREIGN KEY (bird_id) REFERENCES birds (bird_id),
+    FOREIGN KEY (reason_id) REFERENCES bird_removal_reasons (reason_id)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+CREATE TABLE IF NOT EXISTS processing_data (
+    bird_id INT NOT NULL PRIMARY KEY,
+    hanging_weight DECIMAL(8,2) NULL,
+    fat_weight DECIMAL(8,2) NULL,
+    meat_weight DECIMAL(8,2) NULL,
+    FOREIGN KEY (bird_id) REFERENCES birds (bird_id)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+-- egg history
+CREATE TABLE IF NOT EXISTS egg_weights (
+    weight_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    egg_id INT NOT NULL,
+    weight INT NOT NULL,
+    weighed_at DATETIME NOT NULL,
+    comment TEXT NULL,
+    changed_by INT NULL,
+    FOREIGN KEY (egg_id) REFERENCES eggs (egg_id)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+-- an egg's stay in a batcher, incubator or hatcher; end_date NULL = still there
+CREATE TABLE IF NOT EXISTS egg_device_stays (
+    stay_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    egg_id INT NOT NULL,
+    device_id INT NOT NULL,
+    start_date DATE NOT NULL,
+    end_date DATE NULL,
+    comment TEXT NULL,
+    changed_by INT NULL,
+    FOREIGN KEY (egg_id) REFERENCES eggs (egg_id),
+    FOREIGN KEY (device_id) REFERENCES devices (device_id)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+CREATE TABLE IF NOT EXISTS egg_status_changes (
+    change_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    egg_id INT NOT NULL,
+    old_status_id INT NULL,
+    new_status_id INT NOT NULL,
+    change_date DATE NOT NULL,
+    comment TEXT NULL,
+    changed_by INT NULL,
+    FOREIGN KEY (egg_id) REFERENCES eggs (egg_id),
+    FOREIGN KEY (old_status_id) REFERENCES egg_statuses (status_id),
+    FOREIGN KEY (new_status_id) REFERENCES egg_statuses (status_id)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+CREATE TABLE IF NOT EXISTS egg_transfers (
+    transfer_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    egg_id INT NOT NULL,
+    from_farm_id INT NULL,
+    to_farm_id INT NOT NULL,
+    reason_id INT NULL,
+    transfer_date DATE NOT NULL,
+    comment TEXT NULL,
+    changed_by INT NULL,
+    FOREIGN KEY (egg_id) REFERENCES eggs (egg_id),
+    FOREIGN KEY (from_farm_id) REFERENCES farms (farm_id),
+    FOREIGN KEY (to_farm_id) REFERENCES farms (farm_id),
+    FOREIGN KEY (reason_id) REFERENCES egg_transfer_reasons (reason_id)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+-- readings: the device's type is devices.device_type_id
+CREATE TABLE IF NOT EXISTS temp_readings (
+    reading_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    device_id INT NOT NULL,
+    farm_id INT NOT NULL,
+    temperature DECIMAL(5,2) NOT NULL,
+    humidity DECIMAL(5,2) NOT NULL,
+    celsius BOOLEAN NOT NULL DEFAULT 1,
+    reading_date DATETIME NOT NULL,
+    changed_by INT NULL,
+    FOREIGN KEY (device_id) REFERENCES devices (device_id),
+    FOREIGN KEY (farm_id) REFERENCES farms (farm_id)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+-- seed rows
+INSERT IGNORE INTO permission_types (type_id, type_name) VALUES
+    (1, 'Create users'),
+    (2, 'Create owners'),
+    (3, 'Create farms'),
+    (4, 'Edit owners (own)'),
+    (5, 'Edit owners (all)'),
+    (6, 'Edit farms (own)'),
+    (7, 'Edit farms (others)'),
+    (8, 'Groupings (own farm)'),
+    (9, 'Groupings (all owners)'),
+    (10, 'Egg weights (own farm)'),
+    (11, 'Egg weights (all owners)'),
+    (12, 'View (own farm)'),
+    (13, 'View (all owners)'),
+    (14, 'Add eggs (own farm)'),
+    (15, 'Add eggs (all owners)'),
+    (16, 'Access levels'),
+    (17, 'Add birds (own farm)'),
+    (18, 'Add birds (all owners)'),
+    (19, 'Edit users (own farm)'),
+    (20, 'Edit users (all owners)'),
+    (21, 'Locations (own farm)'),
+    (22, 'Locations (all owners)'),
+    (23, 'Egg treatments'),
+    (24, 'Incubators, hatchers, batchers (own farm)'),
+    (25, 'Incubators, hatchers, batchers (all owners)'),
+    (26, 'Transfer birds'),
+    (27, 'Transfer eggs'),
+    (28, 'Add to incubator (own farm)'),
+    (29, 'Add to incubator (all owners)'),
+    (30, 'Select farm'),
+    (31, 'View all owners'),
+    (32, 'Change egg status (own farm)'),
+    (33, 'Change egg status (all owners)'),
+    (34, 'Add to hatcher (own farm)'),
+    (35, 'Add to hatcher (all owners)'),
+    (36, 'Edit incubation data (own farm)'),
+    (37, 'Edit incubation data (all owners)'),
+    (38, 'Edit hatcher data (own farm)'),
+    (39, 'Edit hatcher data (all owners)'),
+    (40, 'Edit batcher data (own farm)'),
+    (41, 'Edit batcher data (all owners)'),
+    (42, 'Add to batcher (own farm)'),
+    (43, 'Add to batcher (all owners)'),
+    (44, 'Temperature/humidity readings (own farm)'),
+    (45, 'Temperature/humidity readings (all owners)'),
+    (46, 'Change tracking ID (own farm)'),
+    (47, 'Change tracking ID (all owners)'),
+    (48, 'Change bird information (own farm)'),
+    (49, 'Change bird information (all owners)'),
+    (50, 'Bird weights (own farm)'),
+    (51, 'Bird weights (all owners)'),
+    (52, 'Remove birds (own farm)'),
+    (53, 'Remove birds (all owners)'),
+    (54, 'Manage seasons (own farm)'),
+    (55, 'Manage seasons (all owners)');
+
+INSERT IGNORE INTO device_types (device_type_id, type_name) VALUES
+    (1, 'Incubator'), (2, 'Hatcher'), (3, 'Batcher');
+
+INSERT IGNORE INTO genders (gender_id, gender_name) VALUES
+    (1, 'Male'), (2, 'Female'), (3, 'Unknown');
+
+INSERT IGNORE INTO bird_add_reasons (reason_id, reason_name) VALUES
+    (1, 'Purchased'), (2, 'Hatched'), (3, 'Transferred'), (4, 'Other');
+
+INSERT IGNORE INTO bird_removal_reasons (reason_id, reason_name) VALUES
+    (1, 'Died'), (2, 'Sold'), (3, 'Culled'), (4, 'Transferred'), (5, 'Lost'), (6, 'Processed'), (7, 'Other');
+
+INSERT IGNORE INTO egg_statuses (status_id, status_name) VALUES
+    (1, 'Laid/Received'), (2, 'In Batcher'), (3, 'In Hatcher'), (4, 'In Incubator'),
+    (5, 'Hatched'), (6, 'Infertile'), (7, 'Broken'), (8, 'Dead in Shell'), (9, 'Discarded');
+
+INSERT IGNORE INTO owners (owner_id, owner_name) VALUES (1, 'Emu Farm Owner');
+INSERT IGNORE INTO farms (farm_id, owner_id, farm_name) VALUES (1, 1, 'Home Farm');
+
+INSERT IGNORE INTO access_levels (level_id, level_name, farm_id, level_rank) VALUES
+    (1, 'root', NULL, 1), (2, 'rootadmin', NULL, 2), (3, 'admin', NULL, 3);
+
+-- root: all; rootadmin: all but creating owners; admin: own owner/farm only, no "all owners"
+INSERT IGNORE INTO level_permissions (level_id, type_id)
+    SELECT 1, type_id FROM permission_types;
+INSERT IGNORE INTO level_permissions (level_id, type_id)
+    SELECT 2, type_id FROM permission_types WHERE type_id <> 2;
+INSERT IGNORE INTO level_permissions (level_id, type_id)
+    SELECT 3, type_id FROM permission_types
+    WHERE type_id IN (1, 4, 6, 8, 10, 12, 14, 16, 17, 19, 21, 23, 24, 26, 27, 28, 30, 32, 34, 36, 38, 40,
+                      42, 44, 46, 48, 50, 52, 54);
+
+INSERT IGNORE INTO users (user_id, username, password_hash, owner_id, farm_id, level_id, needs_pass_reset)
+    VALUES (1, 'root', SHA2('emufarm', 256), 1, 1, 1, 0);
+
+-- the accounts of SqlManager's connection strings
+CREATE USER IF NOT EXISTS 'emu_farm'@'%' IDENTIFIED BY '<password>';
+CREATE USER IF NOT EXISTS 'emu_farm'@'localhost' IDENTIFIED BY '<password>';
+CREATE USER IF NOT EXISTS 'dev_user'@'%' IDENTIFIED BY '<password>';
+CREATE USER IF NOT EXISTS 'dev_user'@'localhost' IDENTIFIED BY '<password>';
+GRANT ALL PRIVILEGES ON emu_farm.* TO 'emu_farm'@'%', 'emu_farm'@'localhost', 'dev_user'@'%', 'dev_user'@'localhost';
+
+DELIMITER //
+
+-- login and shared look-ups
+CREATE OR REPLACE PROCEDURE loginCheck(IN U_USERNAME VARCHAR(50), IN U_PASSWORD VARCHAR(255))
+BEGIN
+    SELECT user_id, owner_id, level_id AS perm_id, farm_id, needs_pass_reset
+    FROM users
+    WHERE username = U_USERNAME AND password_hash = SHA2(U_PASSWORD, 256);
+END //
+
+CREATE OR REPLACE PROCEDURE getUserPerm(IN U_PERMID INT)
+BEGIN
+    SELECT l.level_id AS perm_id, l.level_name AS permissions_name, l.level_rank AS perm_rank, l.farm_id, p.type_id
+    FROM access_levels l
+    JOIN level_permissions p ON p.level_id = l.level_id
+    WHERE l.level_id = U_PERMID
+    ORDER BY p.type_id;
+END //
+
+CREATE OR REPLACE PROCEDURE getOwnersNames()
+BEGIN
+    SELECT owner_name, owner_id FROM owners ORDER BY owner_name;
+END //
+
+CREATE OR REPLACE PROCEDURE getOwnerInfo(IN U_USERID INT)
+BEGIN
+    SELECT o.owner_name, o.owner_id
+    FROM users u
+    JOIN owners o ON o.owner_id = u.owner_id
+    WHERE u.user_id = U_USERID;
+END //
+
+CREATE OR REPLACE PROCEDURE getFarmByOwner(IN U_OWNERID INT)
+BEGIN
+    SELECT farm_name, farm_id FROM farms WHERE owner_id = U_OWNERID ORDER BY farm_name;
+END //
+
+CREATE OR REPLACE PROCEDURE getFarmNameList()
+BEGIN
+    SELECT farm_name, farm_id FROM farms ORDER BY farm_name;
+END //
+
+CREATE OR REPLACE PROCEDURE getSeasonList(IN F_ID INT)
+BEGIN
+    SELECT season_name, season_id FROM seasons WHERE farm_id = F_ID ORDER BY start_date DESC;
+END //
+
+-- levels below the user's rank: the farm's own and the global ones
+CREATE OR REPLACE PROCEDURE permRankNorm(IN U_USERRANK INT, IN U_FARMID INT)
+BEGIN
+    SELECT level_id AS perm_id, level_name AS permissions_name, level_rank AS perm_rank
+    FROM access_levels
+    WHERE level_rank > U_USERRANK AND (farm_id = U_FARMID OR farm_id IS NULL)
+    ORDER BY level_rank, level_name;
+END //
+
+CREATE OR REPLACE PROCEDURE getIncubatorLocationsByFarm(IN F_ID INT)
+BEGIN
+    SELECT location_name, inc_location_id FROM inc_locations WHERE farm_id = F_ID ORDER BY location_name;
+END //
+
+-- devices of a location: [0] make and model, [1] device id
+CREATE OR REPLACE PROCEDURE getIncubatorsByLocation(IN LOC_ID INT)
+BEGIN
+    SELECT CONCAT(make, ' ', model) AS device_name, device_id
+    FROM devices WHERE inc_location_id = LOC_ID AND device_type_id = 1 ORDER BY device_id;
+END //
+
+CREATE OR REPLACE PROCEDURE getHatcherByLocation(IN LOC_ID INT)
+BEGIN
+    SELECT CONCAT(make, ' ', model) AS device_name, device_id
+    FROM devices WHERE inc_location_id = LOC_ID AND device_type_id = 2 ORDER BY device_id;
+END //
+
+CREATE OR REPLACE PROCEDURE getBatcherByLocation(IN LOC_ID INT)
+BEGIN
+    SELECT CONCAT(make, ' ', model) AS device_name, device_id
+    FROM devices WHERE inc_location_id = LOC_ID AND device_type_id = 3 ORDER BY device_id;
+END //
+
+CREATE OR REPLACE PROCEDURE get_gender()
+BEGIN
+    SELECT gender_name, gender_id FROM genders ORDER BY gender_id;
+END //
+
+CREATE OR REPLACE PROCEDURE getStatusNames()
+BEGIN
+    SELECT status_name, status_id FROM egg_statuses ORDER BY status_id;
+END //
+
+CREATE OR REPLACE PROCEDURE reportTempReadingOld(IN FA_ID INT, IN S_DATE DATETIME)
+BEGIN
+    SELECT d.device_id AS d_id, d.device_type_id AS d_type
+    FROM devices d
+    JOIN inc_locations l ON l.inc_location_id = d.inc_location_id
+    WHERE l.farm_id = FA_ID
+      AND NOT EXISTS (SELECT 1 FROM temp_readings r WHERE r.device_id = d.device_id AND r.reading_date >= S_DATE)
+    ORDER BY d.device_type_id, d.device_id;
+END //
+
+CREATE OR REPLACE PROCEDURE getDeviceNameLocationByIDAndType(IN D_ID INT, IN D_TYPE INT)
+BEGIN
+    SELECT CONCAT(d.make, ' ', d.model, ' (', l.location_name, ')') AS device_name
+    FROM devices d
+    JOIN inc_locations l ON l.inc_location_id = d.inc_location_id
+    WHERE d.device_id = D_ID AND d.device_type_id = D_TYPE;
+END //
+
+-- [issue 3] owners, farms and users
+-- [end issue 3]
+
+-- [issue 4] passwords
+-- [end issue 4]
+
+-- [issue 5] access levels
+-- [end issue 5]
+
+-- [issue 6] farm setup
+-- [end issue 6]
+
+-- [issue 7] birds and groups
+-- [end issue 7]
+
+-- [issue 8] eggs
+-- [end issue 8]
+
+-- [issue 9] eggs through the devices
+-- [end issue 9]
+
+-- [issue 10] seasons, readings, preferences and feedback
+-- [end issue 10]
+
+-- [issue 11] reports
+-- [end issue 11]
+
+DELIMITER ;

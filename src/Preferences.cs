@@ -1,0 +1,7 @@
+using System.Windows.Forms;
+
+namespace Emu_Farm;
+
+public partial class Preferences : Form
+{
+}

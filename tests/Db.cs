@@ -1,0 +1,32 @@
+using System;
+using MySql.Data.MySqlClient;
+using Xunit;
+
+//SqlManager shares one connection, so the tests run one at a time
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Emu_Farm.Tests
+{
+    //plain SQL for reading back what the procedures stored and for rows another job makes
+    static class Db
+    {
+        const string Connection = "Server=localhost;Database=emu_farm;Uid=emu_farm;Pwd=<password>";
+
+        public static object Scalar(string sql, params object[] args)
+        {
+            using (var cn = new MySqlConnection(Connection))
+            using (var cmd = new MySqlCommand(sql, cn))
+            {
+                for (int i = 0; i < args.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, args[i]);
+                cn.Open();
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        public static string Unique(string prefix)
+        {
+            return prefix + " " + Guid.NewGuid().ToString("N").Substring(0, 8);
+        }
+    }
+}

@@ -556,6 +556,64 @@ BEGIN
 END //
 
 -- [issue 3] owners, farms and users
+CREATE OR REPLACE PROCEDURE createOwner(IN F_STREET1 VARCHAR(100), IN F_STREET2 VARCHAR(100), IN F_CITY VARCHAR(100),
+    IN F_STATE VARCHAR(50), IN F_POSTAL VARCHAR(20), IN F_NAME VARCHAR(100), IN U_USERID INT)
+BEGIN
+    INSERT INTO owners (owner_name, street1, street2, city, state, postal, changed_by)
+    VALUES (F_NAME, F_STREET1, F_STREET2, F_CITY, F_STATE, F_POSTAL, U_USERID);
+END //
+
+CREATE OR REPLACE PROCEDURE getFarmInformation(IN U_FARMID INT)
+BEGIN
+    SELECT farm_name, street1, street2, city, state, postal FROM farms WHERE farm_id = U_FARMID;
+END //
+
+CREATE OR REPLACE PROCEDURE updateFarmInfo(IN F_STREET1 VARCHAR(100), IN F_STREET2 VARCHAR(100), IN F_CITY VARCHAR(100),
+    IN F_STATE VARCHAR(50), IN F_POSTAL VARCHAR(20), IN F_NAME VARCHAR(100), IN U_USERID INT, IN F_FARMID INT)
+BEGIN
+    UPDATE farms SET farm_name = F_NAME, street1 = F_STREET1, street2 = F_STREET2, city = F_CITY, state = F_STATE,
+        postal = F_POSTAL, changed_by = U_USERID
+    WHERE farm_id = F_FARMID;
+END //
+
+CREATE OR REPLACE PROCEDURE farmInsert(IN F_STREET1 VARCHAR(100), IN F_STREET2 VARCHAR(100), IN F_CITY VARCHAR(100),
+    IN F_STATE VARCHAR(50), IN F_POSTAL VARCHAR(20), IN F_NAME VARCHAR(100), IN U_USERID INT, IN F_OWNERID INT)
+BEGIN
+    INSERT INTO farms (owner_id, farm_name, street1, street2, city, state, postal, changed_by)
+    VALUES (F_OWNERID, F_NAME, F_STREET1, F_STREET2, F_CITY, F_STATE, F_POSTAL, U_USERID);
+    SELECT farm_id FROM farms WHERE farm_id = LAST_INSERT_ID();
+END //
+
+CREATE OR REPLACE PROCEDURE createUser(IN U_PASSWORD VARCHAR(255), IN U_USERNAME VARCHAR(50), IN U_OWNERID INT,
+    IN U_PERMLEVEL INT, IN F_ID INT, IN U_EMAIL VARCHAR(255), IN U_PHONENUMBER BIGINT, IN U_NEEDSPASSRESET BOOLEAN,
+    IN F_STREET1 VARCHAR(100), IN F_STREET2 VARCHAR(100), IN F_CITY VARCHAR(100), IN F_STATE VARCHAR(50),
+    IN F_POSTAL VARCHAR(20), IN U_USERID INT)
+BEGIN
+    INSERT INTO users (username, password_hash, owner_id, farm_id, level_id, email, phone, needs_pass_reset,
+        street1, street2, city, state, postal, changed_by)
+    VALUES (U_USERNAME, SHA2(U_PASSWORD, 256), U_OWNERID, F_ID, U_PERMLEVEL, U_EMAIL, U_PHONENUMBER, U_NEEDSPASSRESET,
+        F_STREET1, F_STREET2, F_CITY, F_STATE, F_POSTAL, U_USERID);
+END //
+
+CREATE OR REPLACE PROCEDURE getUsersByFarm(IN F_FARMID INT)
+BEGIN
+    SELECT u.user_id, u.username, u.level_id AS perm_id, l.level_name AS permissions_name, l.level_rank AS perm_rank,
+        u.email, u.phone, u.street1, u.street2, u.city, u.state, u.postal
+    FROM users u
+    JOIN access_levels l ON l.level_id = u.level_id
+    WHERE u.farm_id = F_FARMID
+    ORDER BY u.username;
+END //
+
+CREATE OR REPLACE PROCEDURE editUser(IN U_USERNAME VARCHAR(50), IN U_PERMLEVEL INT, IN F_ID INT, IN U_EMAIL VARCHAR(255),
+    IN U_PHONENUMBER BIGINT, IN F_STREET1 VARCHAR(100), IN F_STREET2 VARCHAR(100), IN F_CITY VARCHAR(100),
+    IN F_STATE VARCHAR(50), IN F_POSTAL VARCHAR(20), IN U_USERID INT, IN L_USERID INT)
+BEGIN
+    UPDATE users SET username = U_USERNAME, level_id = U_PERMLEVEL, farm_id = F_ID, email = U_EMAIL,
+        phone = U_PHONENUMBER, street1 = F_STREET1, street2 = F_STREET2, city = F_CITY, state = F_STATE,
+        postal = F_POSTAL, changed_by = L_USERID
+    WHERE user_id = U_USERID;
+END //
 -- [end issue 3]
 
 -- [issue 4] passwords

@@ -678,7 +678,6 @@ namespace Emu_Farm
             // btnSave
             // 
             this.btnSave.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            this.btnSave.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.btnSave.Location = new Point(417, 315);
             this.btnSave.Name = "btnSave";
             this.btnSave.Size = new Size(75, 23);
@@ -696,6 +695,7 @@ namespace Emu_Farm
             this.btnExit.TabIndex = 17;
             this.btnExit.Text = "Exit";
             this.btnExit.UseVisualStyleBackColor = true;
+            this.btnExit.Click += (s, e) => this.Close();
             // 
             // cbPermissions
             // 

@@ -1,0 +1,103 @@
+using System;
+using System.Data;
+using System.Linq;
+using MySql.Data.MySqlClient;
+using Xunit;
+
+namespace Emu_Farm.Tests
+{
+    public class OwnerFarmUserTests
+    {
+        readonly SqlManager sql = new SqlManager();
+
+        public OwnerFarmUserTests()
+        {
+            sql.setUserID(1);
+        }
+
+        int NewOwner(string name)
+        {
+            sql.ownerInsert("1 Emu Rd", "Box 2", "Perth", "WA", "6000", name);
+            return (int)Db.Scalar("SELECT owner_id FROM owners WHERE owner_name = @p0", name);
+        }
+
+        [Fact]
+        public void OwnerInsertStoresTheOwnerAndGetOwnersNamesListsIt()
+        {
+            var name = Db.Unique("Owner");
+            var id = NewOwner(name);
+
+            Assert.Contains(sql.getOwnersNames().Rows.Cast<DataRow>(),
+                r => (string)r["owner_name"] == name && (int)r["owner_id"] == id);
+            Assert.Equal("1 Emu Rd|Box 2|Perth|WA|6000|1", Db.Scalar(
+                "SELECT CONCAT_WS('|', street1, street2, city, state, postal, changed_by) FROM owners WHERE owner_id = @p0", id));
+        }
+
+        [Fact]
+        public void FarmInsertAddsAFarmUnderItsOwnerAndUpdateFarmInfoRewritesIt()
+        {
+            var owner = NewOwner(Db.Unique("Owner"));
+            var name = Db.Unique("Farm");
+            var farm = sql.farmInsert("2 Nest Ln", "", "Albany", "WA", "6330", name, owner);
+
+            var listed = sql.getFarmByOwner(owner).Rows[0];
+            Assert.Equal(name, listed[0]);
+            Assert.Equal(farm, (int)listed[1]);
+
+            var renamed = Db.Unique("Farm");
+            sql.updateFarmInfo("3 Egg St", "Unit 4", "Bunbury", "NT", "6230", renamed, farm);
+            var row = sql.getFarmInformation(farm).Rows[0];
+            Assert.Equal(new object[] { renamed, "3 Egg St", "Unit 4", "Bunbury", "NT", "6230" }, row.ItemArray);
+        }
+
+        [Fact]
+        public void CreateUserStoresAUserThatLogsInWithItsLevelAndRefusesATakenUsername()
+        {
+            var name = Db.Unique("user");
+            Assert.True(sql.createUser("Secret1!", name, 1, 3, 1, "", 5551234567, true, "1 Emu Rd", "", "Perth", "WA", "6000"));
+
+            var login = sql.loginCheck(name, "Secret1!").Rows[0];
+            Assert.Equal(3, (int)login["perm_id"]);
+            Assert.Equal(1, (int)login["farm_id"]);
+            Assert.Equal(1, (int)login["owner_id"]);
+
+            var ex = Assert.Throws<MySqlException>(() => Db.Scalar(
+                "CALL createUser('Other1!', @p0, 1, 3, 1, '', 0, 1, '', '', '', '', '', 1)", name));
+            Assert.Contains("UNIQUE", ex.Message);
+        }
+
+        [Fact]
+        public void EditUserRewritesTheUserGetUserByFarmShows()
+        {
+            var name = Db.Unique("user");
+            sql.createUser("Secret1!", name, 1, 3, 1, "", 5551234567, true, "1 Emu Rd", "", "Perth", "WA", "6000");
+            var id = (int)sql.getUserByFarm(1).Rows.Cast<DataRow>().Single(r => (string)r["username"] == name)["user_id"];
+            var level = Convert.ToInt32(Db.Scalar(
+                "INSERT INTO access_levels (level_name, farm_id, level_rank) VALUES (@p0, 1, 4) RETURNING level_id", Db.Unique("hand")));
+
+            var renamed = Db.Unique("user");
+            Assert.True(sql.editUser(renamed, level, 1, "hand@emu.com", 5559876543, "9 Yolk Rd", "Flat 1", "Broome", "WA", "6725", id));
+
+            var row = sql.getUserByFarm(1).Rows.Cast<DataRow>().Single(r => (int)r["user_id"] == id);
+            Assert.Equal(new object[] { id, renamed, level, 4, "hand@emu.com", 5559876543L, "9 Yolk Rd", "Flat 1", "Broome", "WA", "6725" },
+                row.ItemArray.Where((v, i) => i != 3));
+            Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT changed_by FROM users WHERE user_id = @p0", id)));
+        }
+
+        [Fact]
+        public void PermRankNormGivesTheFarmsAndGlobalLevelsRankedBelowTheUser()
+        {
+            var otherFarm = (int)Db.Scalar("INSERT INTO farms (owner_id, farm_name) VALUES (1, @p0) RETURNING farm_id", Db.Unique("Farm"));
+            var own = Db.Unique("own");
+            var other = Db.Unique("other");
+            Db.Scalar("INSERT INTO access_levels (level_name, farm_id, level_rank) VALUES (@p0, 1, 5), (@p1, @p2, 5)", own, other, otherFarm);
+
+            var names = sql.permRankNorm(1, 2).Rows.Cast<DataRow>().Select(r => (string)r["permissions_name"]).ToList();
+            Assert.Contains("admin", names);
+            Assert.Contains(own, names);
+            Assert.DoesNotContain(other, names);
+            Assert.DoesNotContain("rootadmin", names);
+            Assert.DoesNotContain("root", names);
+        }
+    }
+}

@@ -562,6 +562,70 @@ END //
 -- [end issue 4]
 
 -- [issue 5] access levels
+CREATE OR REPLACE PROCEDURE getPermTypes()
+BEGIN
+    SELECT type_name, type_id FROM permission_types ORDER BY type_id;
+END //
+
+-- a row per level ranked below U_UPERMRANK and type it holds (type_id NULL for a level without types)
+CREATE OR REPLACE PROCEDURE permEditRootMerge(IN U_UPERMRANK INT)
+BEGIN
+    SELECT l.level_id AS perm_id, l.level_name AS permissions_name, l.level_rank AS perm_rank, f.farm_name, p.type_id
+    FROM access_levels l
+    LEFT JOIN farms f ON f.farm_id = l.farm_id
+    LEFT JOIN level_permissions p ON p.level_id = l.level_id
+    WHERE l.level_rank > U_UPERMRANK
+    ORDER BY l.level_rank, l.level_name, l.level_id, p.type_id;
+END //
+
+CREATE OR REPLACE PROCEDURE permEditNormMerge(IN U_UPERMRANK INT, IN F_FARMID INT)
+BEGIN
+    SELECT l.level_id AS perm_id, l.level_name AS permissions_name, l.level_rank AS perm_rank, f.farm_name, p.type_id
+    FROM access_levels l
+    JOIN farms f ON f.farm_id = l.farm_id
+    LEFT JOIN level_permissions p ON p.level_id = l.level_id
+    WHERE l.level_rank > U_UPERMRANK AND l.farm_id = F_FARMID
+    ORDER BY l.level_rank, l.level_name, l.level_id, p.type_id;
+END //
+
+CREATE OR REPLACE PROCEDURE permEditInsertRank(IN U_RANKNAME VARCHAR(100), IN F_FARMID INT, IN U_RANKID INT,
+    IN U_USERID INT, OUT U_PERMID INT)
+BEGIN
+    INSERT INTO access_levels (level_name, farm_id, level_rank, changed_by)
+    VALUES (U_RANKNAME, F_FARMID, U_RANKID, U_USERID);
+    SET U_PERMID = LAST_INSERT_ID();
+    SELECT level_id FROM access_levels WHERE level_id = U_PERMID;
+END //
+
+CREATE OR REPLACE PROCEDURE permEditInsertMerge(IN U_TYPEID INT, IN U_RANKID INT, IN U_USERID INT)
+BEGIN
+    INSERT IGNORE INTO level_permissions (level_id, type_id, changed_by) VALUES (U_RANKID, U_TYPEID, U_USERID);
+END //
+
+CREATE OR REPLACE PROCEDURE permEditRemoveMerge(IN U_TYPEID INT, IN U_RANKID INT, IN U_USERID INT)
+BEGIN
+    DELETE FROM level_permissions WHERE level_id = U_RANKID AND type_id = U_TYPEID;
+END //
+
+-- a level that users hold stays
+CREATE OR REPLACE PROCEDURE permEditDeleteRank(IN U_PERMID INT, IN U_USERID INT)
+BEGIN
+    DELETE FROM access_levels
+    WHERE level_id = U_PERMID AND NOT EXISTS (SELECT 1 FROM users WHERE level_id = U_PERMID);
+END //
+
+CREATE OR REPLACE PROCEDURE permRankRoot(IN U_USERRANK INT, IN U_USER_ID INT)
+BEGIN
+    SELECT level_id AS perm_id, level_name AS permissions_name, level_rank AS perm_rank
+    FROM access_levels
+    WHERE level_rank > U_USERRANK
+    ORDER BY level_rank, level_name;
+END //
+
+CREATE OR REPLACE PROCEDURE permRankEdit(IN U_RANK INT, IN U_RANK_ID INT, IN U_USER_ID INT)
+BEGIN
+    UPDATE access_levels SET level_rank = U_RANK, changed_by = U_USER_ID WHERE level_id = U_RANK_ID;
+END //
 -- [end issue 5]
 
 -- [issue 6] farm setup

@@ -565,6 +565,60 @@ END //
 -- [end issue 5]
 
 -- [issue 6] farm setup
+CREATE OR REPLACE PROCEDURE checkGroupLocationAvail(IN L_NAME VARCHAR(100), IN F_ID INT)
+BEGIN
+    SELECT group_location_id FROM group_locations WHERE location_name = L_NAME AND farm_id = F_ID;
+END //
+
+CREATE OR REPLACE PROCEDURE createGroupLocation(IN L_NAME VARCHAR(100), IN F_ID INT, IN USERID INT)
+BEGIN
+    INSERT INTO group_locations (farm_id, location_name, changed_by) VALUES (F_ID, L_NAME, USERID);
+END //
+
+CREATE OR REPLACE PROCEDURE checkIncLocationAvail(IN L_NAME VARCHAR(100), IN F_ID INT)
+BEGIN
+    SELECT inc_location_id FROM inc_locations WHERE location_name = L_NAME AND farm_id = F_ID;
+END //
+
+-- addIncLocation counts success as no rows returned
+CREATE OR REPLACE PROCEDURE createIncLocation(IN L_NAME VARCHAR(100), IN F_ID INT, IN USERID INT)
+BEGIN
+    INSERT INTO inc_locations (farm_id, location_name, changed_by) VALUES (F_ID, L_NAME, USERID);
+END //
+
+CREATE OR REPLACE PROCEDURE addIncubator(IN L_ID INT, IN I_MAKE VARCHAR(100), IN I_MODEL VARCHAR(100), IN I_YEARP INT, IN I_COMMENT TEXT)
+BEGIN
+    INSERT INTO devices (device_type_id, inc_location_id, make, model, year_purchased, comments)
+    VALUES (1, L_ID, I_MAKE, I_MODEL, I_YEARP, I_COMMENT);
+END //
+
+CREATE OR REPLACE PROCEDURE addHatcher(IN L_ID INT, IN H_MAKE VARCHAR(100), IN H_MODEL VARCHAR(100), IN H_YEARP INT, IN H_COMMENT TEXT)
+BEGIN
+    INSERT INTO devices (device_type_id, inc_location_id, make, model, year_purchased, comments)
+    VALUES (2, L_ID, H_MAKE, H_MODEL, H_YEARP, H_COMMENT);
+END //
+
+CREATE OR REPLACE PROCEDURE addBatcher(IN L_ID INT, IN H_MAKE VARCHAR(100), IN H_MODEL VARCHAR(100), IN H_YEARP INT, IN H_COMMENT TEXT)
+BEGIN
+    INSERT INTO devices (device_type_id, inc_location_id, make, model, year_purchased, comments)
+    VALUES (3, L_ID, H_MAKE, H_MODEL, H_YEARP, H_COMMENT);
+END //
+
+CREATE OR REPLACE PROCEDURE checkEggTreatmentNameAvail(IN T_NAME VARCHAR(100))
+BEGIN
+    SELECT treatment_id FROM egg_treatments WHERE treatment_name = T_NAME;
+END //
+
+CREATE OR REPLACE PROCEDURE addEggTreatment(IN T_NAME VARCHAR(100), IN T_DESC TEXT, IN U_ID INT)
+BEGIN
+    INSERT INTO egg_treatments (treatment_name, description, changed_by) VALUES (T_NAME, T_DESC, U_ID);
+END //
+
+-- [0] name, [1] id
+CREATE OR REPLACE PROCEDURE getEggTreatmentNames()
+BEGIN
+    SELECT treatment_name, treatment_id FROM egg_treatments ORDER BY treatment_name;
+END //
 -- [end issue 6]
 
 -- [issue 7] birds and groups

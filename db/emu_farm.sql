@@ -571,6 +571,99 @@ END //
 -- [end issue 7]
 
 -- [issue 8] eggs
+CREATE OR REPLACE PROCEDURE getActiveGroupLocationsByFarm(IN F_ID INT)
+BEGIN
+    SELECT DISTINCT l.location_name, l.group_location_id
+    FROM group_locations l
+    JOIN bird_groups g ON g.group_location_id = l.group_location_id AND g.is_active
+    WHERE l.farm_id = F_ID ORDER BY l.location_name;
+END //
+
+CREATE OR REPLACE PROCEDURE getEggLayWeatherNames()
+BEGIN
+    SELECT weather_name, weather_id FROM lay_weather ORDER BY weather_name;
+END //
+
+CREATE OR REPLACE PROCEDURE getEggLayConditionNames()
+BEGIN
+    SELECT condition_name, condition_id FROM lay_conditions ORDER BY condition_name;
+END //
+
+CREATE OR REPLACE PROCEDURE addEggLayWeather(IN W_NAME VARCHAR(100))
+BEGIN
+    INSERT IGNORE INTO lay_weather (weather_name) VALUES (W_NAME);
+END //
+
+CREATE OR REPLACE PROCEDURE addEggLayCondition(IN C_NAME VARCHAR(100))
+BEGIN
+    INSERT IGNORE INTO lay_conditions (condition_name) VALUES (C_NAME);
+END //
+
+-- the egg's group: the newest active group at its lay location
+CREATE OR REPLACE PROCEDURE addEgg(IN F_ID INT, IN L_DATE DATE, IN T_ID INT, IN W_ID INT, IN C_ID INT, IN U_ID INT,
+    IN E_COMMENT TEXT, IN E_OT INT, IN TEMPT BOOLEAN, IN LOC_ID INT, IN WEIGHT INT)
+BEGIN
+    INSERT INTO eggs (farm_id, lay_date, lay_location_id, lay_group_id, weight, treatment_id, weather_id,
+        condition_id, outside_temp, celsius, comment, changed_by)
+    VALUES (F_ID, L_DATE, LOC_ID, (SELECT MAX(group_id) FROM bird_groups WHERE group_location_id = LOC_ID AND is_active),
+        WEIGHT, T_ID, W_ID, C_ID, E_OT, TEMPT, NULLIF(E_COMMENT, ''), U_ID);
+    SELECT egg_id FROM eggs WHERE egg_id = LAST_INSERT_ID();
+END //
+
+CREATE OR REPLACE PROCEDURE getEggTransferReasons()
+BEGIN
+    SELECT reason_name, reason_id FROM egg_transfer_reasons ORDER BY reason_name;
+END //
+
+CREATE OR REPLACE PROCEDURE addEggTransferReason(IN R_NAME VARCHAR(100))
+BEGIN
+    INSERT IGNORE INTO egg_transfer_reasons (reason_name) VALUES (R_NAME);
+END //
+
+-- T_WEIGHT 0 = not weighed
+CREATE OR REPLACE PROCEDURE transferEggFromUnmanagedFarm(IN F_ID INT, IN REASON_ID INT, IN COMMENT TEXT, IN T_DATE DATE,
+    IN T_WEIGHT INT, IN U_USERID INT)
+BEGIN
+    INSERT INTO eggs (farm_id, weight, comment, received_date, transfer_reason_id, changed_by)
+    VALUES (F_ID, NULLIF(T_WEIGHT, 0), NULLIF(COMMENT, ''), T_DATE, REASON_ID, U_USERID);
+    INSERT INTO egg_transfers (egg_id, from_farm_id, to_farm_id, reason_id, transfer_date, comment, changed_by)
+    VALUES (LAST_INSERT_ID(), NULL, F_ID, REASON_ID, T_DATE, NULLIF(COMMENT, ''), U_USERID);
+    SELECT egg_id FROM egg_transfers WHERE transfer_id = LAST_INSERT_ID();
+END //
+
+CREATE OR REPLACE PROCEDURE transferEggFromManagedFarm(IN SF_ID INT, IN DF_ID INT, IN E_ID INT, IN REASON_ID INT,
+    IN COMMENT TEXT, IN T_DATE DATE, IN U_USERID INT)
+BEGIN
+    INSERT INTO egg_transfers (egg_id, from_farm_id, to_farm_id, reason_id, transfer_date, comment, changed_by)
+    SELECT egg_id, SF_ID, DF_ID, REASON_ID, T_DATE, NULLIF(COMMENT, ''), U_USERID
+    FROM eggs WHERE egg_id = E_ID AND farm_id = SF_ID AND SF_ID <> DF_ID;
+    UPDATE eggs SET farm_id = DF_ID, received_date = T_DATE, transfer_reason_id = REASON_ID, changed_by = U_USERID
+    WHERE egg_id = E_ID AND farm_id = SF_ID AND SF_ID <> DF_ID;
+END //
+
+-- S_ID -1 = all seasons; a season: laid (or, never laid here, received) between its start and end
+CREATE OR REPLACE PROCEDURE getEggInfoChangeStatus(IN F_ID INT, IN S_ID INT)
+BEGIN
+    SELECT e.egg_id, e.lay_date, st.status_name, e.weight, l.location_name, e.received_date, r.reason_name
+    FROM eggs e
+    JOIN egg_statuses st ON st.status_id = e.status_id
+    LEFT JOIN group_locations l ON l.group_location_id = e.lay_location_id
+    LEFT JOIN egg_transfer_reasons r ON r.reason_id = e.transfer_reason_id
+    LEFT JOIN seasons s ON s.season_id = S_ID
+    WHERE e.farm_id = F_ID
+      AND (S_ID = -1 OR COALESCE(e.lay_date, e.received_date) BETWEEN s.start_date AND s.end_date)
+    ORDER BY e.egg_id;
+END //
+
+CREATE OR REPLACE PROCEDURE changeEggStatus(IN E_ID INT, IN F_ID INT, IN U_ID INT, IN N_STATUS INT, IN C_DATE DATE,
+    IN COMMENTS TEXT)
+BEGIN
+    INSERT INTO egg_status_changes (egg_id, old_status_id, new_status_id, change_date, comment, changed_by)
+    SELECT egg_id, status_id, N_STATUS, C_DATE, NULLIF(COMMENTS, ''), U_ID
+    FROM eggs WHERE egg_id = E_ID AND farm_id = F_ID AND status_id <> N_STATUS;
+    UPDATE eggs SET status_id = N_STATUS, changed_by = U_ID
+    WHERE egg_id = E_ID AND farm_id = F_ID AND status_id <> N_STATUS;
+END //
 -- [end issue 8]
 
 -- [issue 9] eggs through the devices

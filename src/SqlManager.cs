@@ -2063,7 +2063,7 @@ namespace Emu_Farm
         {
             int result;
 
-            MySqlCommand m_s = new MySqlCommand("transferEggFromUnmanagedFarm", m_cn);
+            MySqlCommand m_s = new MySqlCommand("transferEggFromManagedFarm", m_cn);
             m_s.CommandType = CommandType.StoredProcedure;
             m_s.Parameters.AddWithValue("?SF_ID", sourceFarmID);
             m_s.Parameters["?SF_ID"].Direction = ParameterDirection.Input;

@@ -577,6 +577,38 @@ END //
 -- [end issue 9]
 
 -- [issue 10] seasons, readings, preferences and feedback
+CREATE OR REPLACE PROCEDURE getSeasonInformation(IN S_ID INT)
+BEGIN
+    SELECT season_id, season_name, start_date, end_date, comments, is_open + 0 AS is_open, farm_id
+    FROM seasons WHERE season_id = S_ID;
+END //
+
+CREATE OR REPLACE PROCEDURE addSeason(IN F_ID INT, IN S_NAME VARCHAR(100), IN S_DATE DATE, IN E_DATE DATE,
+    IN S_COMMENTS TEXT, IN S_OPEN BOOLEAN, IN U_ID INT)
+BEGIN
+    INSERT INTO seasons (season_name, start_date, end_date, comments, is_open, farm_id, changed_by)
+    VALUES (S_NAME, S_DATE, E_DATE, S_COMMENTS, S_OPEN, F_ID, U_ID);
+END //
+
+CREATE OR REPLACE PROCEDURE updateSeason(IN S_ID INT, IN F_ID INT, IN S_NAME VARCHAR(100), IN S_DATE DATE,
+    IN E_DATE DATE, IN S_COMMENTS TEXT, IN S_OPEN BOOLEAN, IN U_ID INT)
+BEGIN
+    UPDATE seasons SET season_name = S_NAME, start_date = S_DATE, end_date = E_DATE, comments = S_COMMENTS,
+        is_open = S_OPEN, farm_id = F_ID, changed_by = U_ID
+    WHERE season_id = S_ID;
+END //
+
+CREATE OR REPLACE PROCEDURE addTempReading(IN I_ID INT, IN T_VALUE DECIMAL(5,2), IN H_VALUE DECIMAL(5,2),
+    IN T_TYPE BOOLEAN, IN U_USERID INT, IN L_DATE DATETIME, IN U_TYPEID INT, IN F_ID INT)
+BEGIN
+    INSERT INTO temp_readings (device_id, farm_id, temperature, humidity, celsius, reading_date, changed_by)
+    VALUES (I_ID, F_ID, T_VALUE, H_VALUE, T_TYPE, L_DATE, U_USERID);
+END //
+
+CREATE OR REPLACE PROCEDURE addFeedback(IN U_ID INT, IN F_TYPE INT, IN U_COMMENT TEXT)
+BEGIN
+    INSERT INTO feedback (user_id, feedback_type, comment) VALUES (U_ID, F_TYPE, U_COMMENT);
+END //
 -- [end issue 10]
 
 -- [issue 11] reports

@@ -580,6 +580,90 @@ END //
 -- [end issue 10]
 
 -- [issue 11] reports
+-- each egg's latest stay in each kind of device (1 incubator, 2 hatcher, 3 batcher)
+CREATE OR REPLACE VIEW egg_last_stays AS
+    SELECT s.egg_id, d.device_type_id, l.location_name, d.make, d.model, d.year_purchased, s.start_date, s.end_date
+    FROM egg_device_stays s
+    JOIN devices d ON d.device_id = s.device_id
+    JOIN inc_locations l ON l.inc_location_id = d.inc_location_id
+    WHERE s.stay_id = (SELECT MAX(s2.stay_id) FROM egg_device_stays s2 JOIN devices d2 ON d2.device_id = s2.device_id
+                       WHERE s2.egg_id = s.egg_id AND d2.device_type_id = d.device_type_id) //
+
+-- the farm's eggs with their stay in one kind of device; S_DATE given: only stays still open that began before it
+CREATE OR REPLACE PROCEDURE reportEggStays(IN F_ID INT, IN D_TYPE INT, IN S_DATE DATE)
+BEGIN
+    SELECT e.egg_id, e.lay_date, st.status_name, e.weight, s.start_date, s.end_date, s.location_name, s.make, s.model,
+           e.lay_group_id, gl.location_name AS lay_location, e.received_date, tr.reason_name AS transfer_reason
+    FROM eggs e
+    JOIN egg_last_stays s ON s.egg_id = e.egg_id AND s.device_type_id = D_TYPE
+    JOIN egg_statuses st ON st.status_id = e.status_id
+    LEFT JOIN group_locations gl ON gl.group_location_id = e.lay_location_id
+    LEFT JOIN egg_transfer_reasons tr ON tr.reason_id = e.transfer_reason_id
+    WHERE e.farm_id = F_ID AND (S_DATE IS NULL OR (s.end_date IS NULL AND s.start_date < S_DATE))
+    ORDER BY e.egg_id;
+END //
+
+CREATE OR REPLACE PROCEDURE reportEggIncubation(IN F_ID INT)
+BEGIN
+    CALL reportEggStays(F_ID, 1, NULL);
+END //
+
+CREATE OR REPLACE PROCEDURE reportEggHatcher(IN F_ID INT)
+BEGIN
+    CALL reportEggStays(F_ID, 2, NULL);
+END //
+
+CREATE OR REPLACE PROCEDURE reportEggsPastIncubationPeriod(IN F_ID INT, IN S_DATE DATE)
+BEGIN
+    CALL reportEggStays(F_ID, 1, S_DATE);
+END //
+
+-- S_ID -1: every season; else the eggs laid within the season
+CREATE OR REPLACE PROCEDURE reportEggOverview(IN F_ID INT, IN S_ID INT)
+BEGIN
+    SELECT e.egg_id, e.lay_date, st.status_name, e.weight, gl.location_name AS lay_location, e.received_date,
+           tr.reason_name AS transfer_reason, e.status_id,
+           b.location_name, b.make, b.model, i.location_name, i.make, i.model, h.location_name, h.make, h.model
+    FROM eggs e
+    JOIN egg_statuses st ON st.status_id = e.status_id
+    LEFT JOIN group_locations gl ON gl.group_location_id = e.lay_location_id
+    LEFT JOIN egg_transfer_reasons tr ON tr.reason_id = e.transfer_reason_id
+    LEFT JOIN egg_last_stays b ON b.egg_id = e.egg_id AND b.device_type_id = 3
+    LEFT JOIN egg_last_stays i ON i.egg_id = e.egg_id AND i.device_type_id = 1
+    LEFT JOIN egg_last_stays h ON h.egg_id = e.egg_id AND h.device_type_id = 2
+    LEFT JOIN seasons se ON se.season_id = S_ID
+    WHERE e.farm_id = F_ID AND (S_ID = -1 OR e.lay_date BETWEEN se.start_date AND se.end_date)
+    ORDER BY e.egg_id;
+END //
+
+-- the device the egg is in now
+CREATE OR REPLACE PROCEDURE reportEggLocation(IN E_ID INT)
+BEGIN
+    SELECT location_name, make, model FROM egg_last_stays WHERE egg_id = E_ID AND end_date IS NULL;
+END //
+
+CREATE OR REPLACE PROCEDURE report_all_egg_data(IN F_ID INT)
+BEGIN
+    SELECT e.egg_id, e.lay_date, st.status_name, e.weight, gl.location_name AS lay_location, e.received_date,
+           tr.reason_name AS transfer_reason, t.treatment_name, c.condition_name, e.comment, e.outside_temp,
+           b.start_date, b.end_date, b.make, b.model,
+           i.start_date, i.end_date, i.make, i.model, i.year_purchased,
+           h.start_date, h.end_date, h.make, h.model, h.year_purchased,
+           bi.bird_name, bi.tracking_id, g.gender_name
+    FROM eggs e
+    JOIN egg_statuses st ON st.status_id = e.status_id
+    LEFT JOIN group_locations gl ON gl.group_location_id = e.lay_location_id
+    LEFT JOIN egg_transfer_reasons tr ON tr.reason_id = e.transfer_reason_id
+    LEFT JOIN egg_treatments t ON t.treatment_id = e.treatment_id
+    LEFT JOIN lay_conditions c ON c.condition_id = e.condition_id
+    LEFT JOIN egg_last_stays b ON b.egg_id = e.egg_id AND b.device_type_id = 3
+    LEFT JOIN egg_last_stays i ON i.egg_id = e.egg_id AND i.device_type_id = 1
+    LEFT JOIN egg_last_stays h ON h.egg_id = e.egg_id AND h.device_type_id = 2
+    LEFT JOIN birds bi ON bi.egg_id = e.egg_id
+    LEFT JOIN genders g ON g.gender_id = bi.gender_id
+    WHERE e.farm_id = F_ID
+    ORDER BY e.egg_id;
+END //
 -- [end issue 11]
 
 DELIMITER ;

@@ -24,6 +24,11 @@ namespace Emu_Farm.Tests
             }
         }
 
+        public static int Insert(string sql, params object[] args)
+        {
+            return Convert.ToInt32(Scalar(sql + "; SELECT LAST_INSERT_ID()", args));
+        }
+
         public static string Unique(string prefix)
         {
             return prefix + " " + Guid.NewGuid().ToString("N").Substring(0, 8);

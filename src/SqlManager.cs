@@ -2349,7 +2349,7 @@ namespace Emu_Farm
 
         public DataTable endEggIncubation(int eggid, DateTime endDate)
         {
-            MySqlCommand m_s = new MySqlCommand("getEggStatusID", m_cn);
+            MySqlCommand m_s = new MySqlCommand("endEggIncubation", m_cn);
             m_s.CommandType = CommandType.StoredProcedure;
             m_s.Parameters.AddWithValue("?E_ID", eggid);
             m_s.Parameters["?E_ID"].Direction = ParameterDirection.Input;

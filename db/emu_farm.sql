@@ -845,7 +845,7 @@ END //
 -- [issue 9] eggs through the devices
 -- the egg lists: [0] egg id, [1] lay date, [2] weight, [3] lay location, [4] received date, [5] status,
 -- [6] device of the open stay, [7] its start date, [8] its location id, [9] its device id, [10] its comment
-CREATE OR REPLACE PROCEDURE getAvailBatchEggsByFarm(IN F_ID INT)
+CREATE OR REPLACE PROCEDURE getEggsByFarmStatus(IN F_ID INT, IN S_FIRST INT, IN S_LAST INT)
 BEGIN
     SELECT e.egg_id, e.lay_date, e.weight, g.location_name, e.received_date, st.status_name,
         CONCAT(d.make, ' ', d.model) AS device_name, s.start_date, d.inc_location_id, d.device_id, s.comment
@@ -853,51 +853,32 @@ BEGIN
     LEFT JOIN group_locations g ON g.group_location_id = e.lay_location_id
     LEFT JOIN egg_device_stays s ON s.egg_id = e.egg_id AND s.end_date IS NULL
     LEFT JOIN devices d ON d.device_id = s.device_id
-    WHERE e.farm_id = F_ID AND e.status_id = 1 ORDER BY e.egg_id;
+    WHERE e.farm_id = F_ID AND e.status_id IN (S_FIRST, S_LAST) ORDER BY e.egg_id;
+END //
+
+CREATE OR REPLACE PROCEDURE getAvailBatchEggsByFarm(IN F_ID INT)
+BEGIN
+    CALL getEggsByFarmStatus(F_ID, 1, 1);
 END //
 
 CREATE OR REPLACE PROCEDURE getAvailIncEggsByFarm(IN F_ID INT)
 BEGIN
-    SELECT e.egg_id, e.lay_date, e.weight, g.location_name, e.received_date, st.status_name,
-        CONCAT(d.make, ' ', d.model) AS device_name, s.start_date, d.inc_location_id, d.device_id, s.comment
-    FROM eggs e JOIN egg_statuses st ON st.status_id = e.status_id
-    LEFT JOIN group_locations g ON g.group_location_id = e.lay_location_id
-    LEFT JOIN egg_device_stays s ON s.egg_id = e.egg_id AND s.end_date IS NULL
-    LEFT JOIN devices d ON d.device_id = s.device_id
-    WHERE e.farm_id = F_ID AND e.status_id IN (1, 2) ORDER BY e.egg_id;
+    CALL getEggsByFarmStatus(F_ID, 1, 2);
 END //
 
 CREATE OR REPLACE PROCEDURE getBatchEggsByFarm(IN F_ID INT)
 BEGIN
-    SELECT e.egg_id, e.lay_date, e.weight, g.location_name, e.received_date, st.status_name,
-        CONCAT(d.make, ' ', d.model) AS device_name, s.start_date, d.inc_location_id, d.device_id, s.comment
-    FROM eggs e JOIN egg_statuses st ON st.status_id = e.status_id
-    LEFT JOIN group_locations g ON g.group_location_id = e.lay_location_id
-    LEFT JOIN egg_device_stays s ON s.egg_id = e.egg_id AND s.end_date IS NULL
-    LEFT JOIN devices d ON d.device_id = s.device_id
-    WHERE e.farm_id = F_ID AND e.status_id = 2 ORDER BY e.egg_id;
+    CALL getEggsByFarmStatus(F_ID, 2, 2);
 END //
 
 CREATE OR REPLACE PROCEDURE getIncEggsByFarm(IN F_ID INT)
 BEGIN
-    SELECT e.egg_id, e.lay_date, e.weight, g.location_name, e.received_date, st.status_name,
-        CONCAT(d.make, ' ', d.model) AS device_name, s.start_date, d.inc_location_id, d.device_id, s.comment
-    FROM eggs e JOIN egg_statuses st ON st.status_id = e.status_id
-    LEFT JOIN group_locations g ON g.group_location_id = e.lay_location_id
-    LEFT JOIN egg_device_stays s ON s.egg_id = e.egg_id AND s.end_date IS NULL
-    LEFT JOIN devices d ON d.device_id = s.device_id
-    WHERE e.farm_id = F_ID AND e.status_id = 4 ORDER BY e.egg_id;
+    CALL getEggsByFarmStatus(F_ID, 4, 4);
 END //
 
 CREATE OR REPLACE PROCEDURE getHatchEggsByFarm(IN F_ID INT)
 BEGIN
-    SELECT e.egg_id, e.lay_date, e.weight, g.location_name, e.received_date, st.status_name,
-        CONCAT(d.make, ' ', d.model) AS device_name, s.start_date, d.inc_location_id, d.device_id, s.comment
-    FROM eggs e JOIN egg_statuses st ON st.status_id = e.status_id
-    LEFT JOIN group_locations g ON g.group_location_id = e.lay_location_id
-    LEFT JOIN egg_device_stays s ON s.egg_id = e.egg_id AND s.end_date IS NULL
-    LEFT JOIN devices d ON d.device_id = s.device_id
-    WHERE e.farm_id = F_ID AND e.status_id = 3 ORDER BY e.egg_id;
+    CALL getEggsByFarmStatus(F_ID, 3, 3);
 END //
 
 CREATE OR REPLACE PROCEDURE getReceiveEggDesc(IN E_ID INT)
@@ -914,50 +895,50 @@ BEGIN
 END //
 
 -- adding ends the egg's open stay (the step before) on the start date and sets the status
-CREATE OR REPLACE PROCEDURE addEggToBatcher(IN E_ID INT, IN I_ID INT, IN START_DATE DATE, IN COMMENT_DESC TEXT, IN U_USERID INT)
+CREATE OR REPLACE PROCEDURE addEggToDevice(IN E_ID INT, IN I_ID INT, IN START_DATE DATE, IN COMMENT_DESC TEXT, IN U_USERID INT, IN STATUS INT)
 BEGIN
     UPDATE egg_device_stays SET end_date = START_DATE WHERE egg_id = E_ID AND end_date IS NULL;
-    UPDATE eggs SET status_id = 2, changed_by = U_USERID WHERE egg_id = E_ID;
+    UPDATE eggs SET status_id = STATUS, changed_by = U_USERID WHERE egg_id = E_ID;
     INSERT INTO egg_device_stays (egg_id, device_id, start_date, comment, changed_by)
         VALUES (E_ID, I_ID, START_DATE, COMMENT_DESC, U_USERID);
+END //
+
+CREATE OR REPLACE PROCEDURE addEggToBatcher(IN E_ID INT, IN I_ID INT, IN START_DATE DATE, IN COMMENT_DESC TEXT, IN U_USERID INT)
+BEGIN
+    CALL addEggToDevice(E_ID, I_ID, START_DATE, COMMENT_DESC, U_USERID, 2);
 END //
 
 CREATE OR REPLACE PROCEDURE addEggToIncubator(IN E_ID INT, IN I_ID INT, IN START_DATE DATE, IN COMMENT_DESC TEXT, IN U_USERID INT)
 BEGIN
-    UPDATE egg_device_stays SET end_date = START_DATE WHERE egg_id = E_ID AND end_date IS NULL;
-    UPDATE eggs SET status_id = 4, changed_by = U_USERID WHERE egg_id = E_ID;
-    INSERT INTO egg_device_stays (egg_id, device_id, start_date, comment, changed_by)
-        VALUES (E_ID, I_ID, START_DATE, COMMENT_DESC, U_USERID);
+    CALL addEggToDevice(E_ID, I_ID, START_DATE, COMMENT_DESC, U_USERID, 4);
 END //
 
 CREATE OR REPLACE PROCEDURE addEggToHatcher(IN E_ID INT, IN I_ID INT, IN START_DATE DATE, IN COMMENT_DESC TEXT, IN U_USERID INT)
 BEGIN
-    UPDATE egg_device_stays SET end_date = START_DATE WHERE egg_id = E_ID AND end_date IS NULL;
-    UPDATE eggs SET status_id = 3, changed_by = U_USERID WHERE egg_id = E_ID;
-    INSERT INTO egg_device_stays (egg_id, device_id, start_date, comment, changed_by)
-        VALUES (E_ID, I_ID, START_DATE, COMMENT_DESC, U_USERID);
+    CALL addEggToDevice(E_ID, I_ID, START_DATE, COMMENT_DESC, U_USERID, 3);
 END //
 
 -- editing changes the open stay in a device of the step's type
-CREATE OR REPLACE PROCEDURE updateEggInIncubator(IN E_ID INT, IN I_ID INT, IN START_DATE DATE, IN COMMENT_DESC TEXT, IN U_USERID INT)
+CREATE OR REPLACE PROCEDURE updateEggInDevice(IN E_ID INT, IN I_ID INT, IN START_DATE DATE, IN COMMENT_DESC TEXT, IN U_USERID INT, IN D_TYPE INT)
 BEGIN
     UPDATE egg_device_stays s JOIN devices d ON d.device_id = s.device_id
     SET s.device_id = I_ID, s.start_date = START_DATE, s.comment = COMMENT_DESC, s.changed_by = U_USERID
-    WHERE s.egg_id = E_ID AND s.end_date IS NULL AND d.device_type_id = 1;
+    WHERE s.egg_id = E_ID AND s.end_date IS NULL AND d.device_type_id = D_TYPE;
+END //
+
+CREATE OR REPLACE PROCEDURE updateEggInIncubator(IN E_ID INT, IN I_ID INT, IN START_DATE DATE, IN COMMENT_DESC TEXT, IN U_USERID INT)
+BEGIN
+    CALL updateEggInDevice(E_ID, I_ID, START_DATE, COMMENT_DESC, U_USERID, 1);
 END //
 
 CREATE OR REPLACE PROCEDURE updateEggInHatcher(IN E_ID INT, IN I_ID INT, IN START_DATE DATE, IN COMMENT_DESC TEXT, IN U_USERID INT)
 BEGIN
-    UPDATE egg_device_stays s JOIN devices d ON d.device_id = s.device_id
-    SET s.device_id = I_ID, s.start_date = START_DATE, s.comment = COMMENT_DESC, s.changed_by = U_USERID
-    WHERE s.egg_id = E_ID AND s.end_date IS NULL AND d.device_type_id = 2;
+    CALL updateEggInDevice(E_ID, I_ID, START_DATE, COMMENT_DESC, U_USERID, 2);
 END //
 
 CREATE OR REPLACE PROCEDURE updateEggInBatcher(IN E_ID INT, IN I_ID INT, IN START_DATE DATE, IN COMMENT_DESC TEXT, IN U_USERID INT)
 BEGIN
-    UPDATE egg_device_stays s JOIN devices d ON d.device_id = s.device_id
-    SET s.device_id = I_ID, s.start_date = START_DATE, s.comment = COMMENT_DESC, s.changed_by = U_USERID
-    WHERE s.egg_id = E_ID AND s.end_date IS NULL AND d.device_type_id = 3;
+    CALL updateEggInDevice(E_ID, I_ID, START_DATE, COMMENT_DESC, U_USERID, 3);
 END //
 
 CREATE OR REPLACE PROCEDURE endEggIncubation(IN E_ID INT, IN E_DATE DATE)

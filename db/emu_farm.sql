@@ -559,6 +559,21 @@ END //
 -- [end issue 3]
 
 -- [issue 4] passwords
+-- only where the old password matches (else no row changes): the log row, then the change
+CREATE OR REPLACE PROCEDURE update_password(IN U_PASSWORD VARCHAR(255), IN U_USER_ID INT, IN U_OLDPASS VARCHAR(255),
+                                            IN U_REASON VARCHAR(255))
+BEGIN
+    INSERT INTO password_changes (user_id, reason)
+        SELECT user_id, U_REASON FROM users WHERE user_id = U_USER_ID AND password_hash = SHA2(U_OLDPASS, 256);
+    UPDATE users SET password_hash = SHA2(U_PASSWORD, 256), needs_pass_reset = 0, changed_by = U_USER_ID
+    WHERE user_id = U_USER_ID AND password_hash = SHA2(U_OLDPASS, 256);
+END //
+
+CREATE OR REPLACE PROCEDURE passReset(IN U_PASS VARCHAR(255), IN U_USERNAME VARCHAR(50), IN U_EMAIL VARCHAR(255))
+BEGIN
+    UPDATE users SET password_hash = SHA2(U_PASS, 256), needs_pass_reset = 1
+    WHERE username = U_USERNAME AND email = U_EMAIL;
+END //
 -- [end issue 4]
 
 -- [issue 5] access levels

@@ -26,6 +26,7 @@ namespace Emu_Farm
         private Dictionary<int, int> farms;
         private Dictionary<int, int> permissions;
         private string password;
+        internal const string PasswordRule = @"^.*(?=.{8,16})(?=.*[a-z])(?=.*[A-Z])(?=.*[\d\W]).*$";
         private SqlManager sqlConn;
 
         #region Window Refresh controll
@@ -102,7 +103,7 @@ namespace Emu_Farm
         * generate a random string of n length
         * return: random generated string.
         */
-        private static string PasswordGenerator(int passwordLength, bool strongPassword)
+        internal static string PasswordGenerator(int passwordLength, bool strongPassword)
         {
             const string HighSpecialCharacters = @"!#$%&'()*+,-./:;<=>?@[\]_";
             const string allowedChars = "abcdefghijkmnopqrstuvwxyzABCDEFGHJKLMNOPQRSTUVWXYZ0123456789";
@@ -156,7 +157,7 @@ namespace Emu_Farm
             //Check if a password is being set
             if(cbSetPass.Checked)
             {
-              if(!(Regex.IsMatch(tbPassword.Text, @"^.*(?=.{8,16})(?=.*[a-z])(?=.*[A-Z])(?=.*[\d\W]).*$")))
+              if(!(Regex.IsMatch(tbPassword.Text, PasswordRule)))
                 {
                     //Password does not follow requirements of 8-16 Characters, numbers, upper and lower, and special characters
                     if (Invalid)
@@ -304,19 +305,24 @@ namespace Emu_Farm
             {
                 if (!String.IsNullOrEmpty(tbEmail.Text))
                 {
-                    SmtpClient SMTPServer = new SmtpClient("smtp.gmail.com", 587);
-                    SMTPServer.EnableSsl = true;
-                    NetworkCredential creds = new NetworkCredential("appmailer@mailhost.example", "YOUR_SMTP_PASSWORD");
-                    SMTPServer.Credentials = creds;
-                    MailMessage Message = new MailMessage("Admin@mailhost.example", tbEmail.Text);
-                    MailAddress senderAddress = new MailAddress("admin@mailhost.example");
-                    Message.Subject = "Password Reset";
-                    Message.Sender = senderAddress;
-                    Message.Body = "A password reset was requested for your user account.\nYour temporary password is " + password;
-                    SMTPServer.Send(Message);
+                    mailPassword(tbEmail.Text, password);
                 }
                 this.Close();
             }
+        }
+
+        public static void mailPassword(string email, string password)
+        {
+            SmtpClient SMTPServer = new SmtpClient(Properties.Settings.Default.SmtpServer, Properties.Settings.Default.SmtpPort);
+            SMTPServer.EnableSsl = true;
+            NetworkCredential creds = new NetworkCredential("appmailer@mailhost.example", "YOUR_SMTP_PASSWORD");
+            SMTPServer.Credentials = creds;
+            MailMessage Message = new MailMessage("Admin@mailhost.example", email);
+            MailAddress senderAddress = new MailAddress("admin@mailhost.example");
+            Message.Subject = "Password Reset";
+            Message.Sender = senderAddress;
+            Message.Body = "A password reset was requested for your user account.\nYour temporary password is " + password;
+            SMTPServer.Send(Message);
         }
 
         private void cbFarm_SelectedIndexChanged(object sender, EventArgs e)

@@ -45,5 +45,19 @@ namespace Emu_Farm.Properties
         {
             get { return (string)this["DatabaseServer"]; }
         }
+
+        [ApplicationScopedSetting]
+        [DefaultSettingValue("smtp.gmail.com")]
+        public string SmtpServer
+        {
+            get { return (string)this["SmtpServer"]; }
+        }
+
+        [ApplicationScopedSetting]
+        [DefaultSettingValue("587")]
+        public int SmtpPort
+        {
+            get { return (int)this["SmtpPort"]; }
+        }
     }
 }

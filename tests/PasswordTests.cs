@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.IO;
 using System.Linq;
 using Xunit;
@@ -54,15 +53,10 @@ namespace Emu_Farm.Tests
         {
             var password = Db.Unique("Pw#").Replace(" ", "");
             var email = Db.Unique("mail").Replace(" ", "") + "@example.com";
-            //Settings and CreatUser through reflection: internal, and Windows Forms is not referenced here
-            var program = typeof(SqlManager).Assembly;
-            var settings = (SettingsBase)program.GetType("Emu_Farm.Properties.Settings").GetProperty("Default")
-                .GetValue(null);
-            settings["SmtpServer"] = "localhost";
-            settings["SmtpPort"] = 2525;
+            Properties.Settings.Default["SmtpServer"] = "localhost";
+            Properties.Settings.Default["SmtpPort"] = 2525;
 
-            program.GetType("Emu_Farm.CreatUser").GetMethod("mailPassword")
-                .Invoke(null, new object[] { email, password });
+            CreatUser.mailPassword(email, password);
 
             var folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/mail");
             Assert.Contains(Directory.GetFiles(folder, "*.eml").Select(File.ReadAllText),

@@ -568,6 +568,118 @@ END //
 -- [end issue 6]
 
 -- [issue 7] birds and groups
+CREATE OR REPLACE PROCEDURE getBirdAddReasons()
+BEGIN
+    SELECT reason_name, reason_id FROM bird_add_reasons ORDER BY reason_id;
+END //
+
+CREATE OR REPLACE PROCEDURE checkBirdNameAvail(IN B_NAME VARCHAR(100), IN F_ID INT)
+BEGIN
+    SELECT bird_id FROM birds WHERE farm_id = F_ID AND bird_name = B_NAME AND B_NAME <> '' AND is_active;
+END //
+
+-- a row when the egg does NOT exist: SqlManager.checkEggID(id) is then true for an existing egg
+CREATE OR REPLACE PROCEDURE checkEggIDExist(IN E_ID INT)
+BEGIN
+    SELECT E_ID AS egg_id FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM eggs WHERE egg_id = E_ID);
+END //
+
+CREATE OR REPLACE PROCEDURE addBird(IN B_EGGID INT, IN B_NAME VARCHAR(100), IN TRACKING_ID VARCHAR(100), IN F_ID INT,
+    IN B_GENDER INT, IN USER_ID INT, IN B_ADDREASON INT)
+BEGIN
+    INSERT INTO birds (farm_id, bird_name, tracking_id, gender_id, egg_id, add_reason_id, changed_by)
+    VALUES (F_ID, B_NAME, TRACKING_ID, B_GENDER, NULLIF(B_EGGID, -1), B_ADDREASON, USER_ID);
+END //
+
+CREATE OR REPLACE PROCEDURE editBirdInfo(IN B_ID INT, IN B_NAME VARCHAR(100), IN N_TRACKING_ID VARCHAR(100),
+    IN B_GENDER INT, IN USER_ID INT)
+BEGIN
+    UPDATE birds SET bird_name = B_NAME, tracking_id = N_TRACKING_ID, gender_id = B_GENDER, changed_by = USER_ID
+    WHERE bird_id = B_ID;
+END //
+
+CREATE OR REPLACE PROCEDURE getBirdsByFarm(IN F_ID INT)
+BEGIN
+    SELECT b.bird_id, b.bird_name, b.tracking_id, g.gender_name
+    FROM birds b JOIN genders g ON g.gender_id = b.gender_id
+    WHERE b.farm_id = F_ID AND b.is_active ORDER BY b.bird_name, b.tracking_id;
+END //
+
+CREATE OR REPLACE PROCEDURE getGroupLocationsByFarm(IN F_ID INT)
+BEGIN
+    SELECT location_name, group_location_id FROM group_locations WHERE farm_id = F_ID ORDER BY location_name;
+END //
+
+CREATE OR REPLACE PROCEDURE getGroupByLocation(IN L_ID INT)
+BEGIN
+    SELECT group_id FROM bird_groups WHERE group_location_id = L_ID AND is_active;
+END //
+
+CREATE OR REPLACE PROCEDURE markGroupInactive(IN G_ID INT, IN U_USERID INT)
+BEGIN
+    UPDATE bird_groups SET is_active = 0, changed_by = U_USERID WHERE group_id = G_ID AND is_active;
+END //
+
+CREATE OR REPLACE PROCEDURE checkBirdActiveGroup(IN B_ID INT)
+BEGIN
+    SELECT g.group_id FROM bird_group_members m JOIN bird_groups g ON g.group_id = m.group_id
+    WHERE m.bird_id = B_ID AND g.is_active;
+END //
+
+CREATE OR REPLACE PROCEDURE create_group(IN G_COMMENTS TEXT, IN L_ID INT)
+BEGIN
+    INSERT INTO bird_groups (group_location_id, comments) VALUES (L_ID, G_COMMENTS);
+    SELECT group_id FROM bird_groups WHERE group_id = LAST_INSERT_ID();
+END //
+
+CREATE OR REPLACE PROCEDURE addBirdToGroup(IN B_ID INT, IN G_ID INT, IN USER_ID INT)
+BEGIN
+    INSERT INTO bird_group_members (group_id, bird_id, changed_by) VALUES (G_ID, B_ID, USER_ID);
+END //
+
+CREATE OR REPLACE PROCEDURE getBirdIdentByGroup(IN G_ID INT)
+BEGIN
+    SELECT b.bird_name, b.tracking_id FROM bird_group_members m JOIN birds b ON b.bird_id = m.bird_id
+    WHERE m.group_id = G_ID ORDER BY b.bird_name, b.tracking_id;
+END //
+
+-- the farm's active birds: id, name, tracking id, gender, location (active group), hatch date, egg's lay
+-- location, egg weight, egg lay date
+CREATE OR REPLACE PROCEDURE reportBirdOverview(IN F_ID INT)
+BEGIN
+    SELECT b.bird_id, b.bird_name, b.tracking_id, g.gender_name,
+        (SELECT l.location_name FROM bird_group_members m
+            JOIN bird_groups bg ON bg.group_id = m.group_id AND bg.is_active
+            JOIN group_locations l ON l.group_location_id = bg.group_location_id
+            WHERE m.bird_id = b.bird_id LIMIT 1) AS location_name,
+        (SELECT MAX(c.change_date) FROM egg_status_changes c WHERE c.egg_id = b.egg_id AND c.new_status_id = 5) AS hatch_date,
+        el.location_name AS egg_location, e.weight AS egg_weight, e.lay_date
+    FROM birds b
+    JOIN genders g ON g.gender_id = b.gender_id
+    LEFT JOIN eggs e ON e.egg_id = b.egg_id
+    LEFT JOIN group_locations el ON el.group_location_id = e.lay_location_id
+    WHERE b.farm_id = F_ID AND b.is_active
+    ORDER BY b.bird_id;
+END //
+
+CREATE OR REPLACE PROCEDURE getRemovalStatuses()
+BEGIN
+    SELECT reason_name, reason_id FROM bird_removal_reasons ORDER BY reason_id;
+END //
+
+CREATE OR REPLACE PROCEDURE addBirdRemoval(IN B_ID INT, IN R_ID INT, IN U_ID INT, IN R_DATE DATETIME, IN C_TEXT TEXT)
+BEGIN
+    INSERT INTO bird_removals (bird_id, reason_id, removal_date, comment, changed_by)
+    VALUES (B_ID, R_ID, DATE(R_DATE), C_TEXT, U_ID);
+    UPDATE birds SET is_active = 0, changed_by = U_ID WHERE bird_id = B_ID;
+END //
+
+CREATE OR REPLACE PROCEDURE addProcessingData(IN B_ID INT, IN H_WEIGHT DECIMAL(8,2), IN F_WEIGHT DECIMAL(8,2),
+    IN M_WEIGHT DECIMAL(8,2))
+BEGIN
+    INSERT INTO processing_data (bird_id, hanging_weight, fat_weight, meat_weight)
+    VALUES (B_ID, H_WEIGHT, F_WEIGHT, M_WEIGHT);
+END //
 -- [end issue 7]
 
 -- [issue 8] eggs

@@ -199,6 +199,7 @@ namespace Emu_Farm
 				if (this.statusIDs[this.cbNewStatus.SelectedIndex] == 6)
 				{
 					this.tableLayoutPanel1.RowStyles[0].Height = 50f;
+					foreach (Control c in new Control[] { this.groupBox4, this.groupBox5, this.groupBox6 }) { c.Hide(); c.Show(); }
 				}
 				else
 				{
@@ -615,6 +616,7 @@ namespace Emu_Farm
 			this.btnExit.TabIndex = 46;
 			this.btnExit.Text = "Exit";
 			this.btnExit.UseVisualStyleBackColor = true;
+			this.btnExit.Click += (sender, e) => this.Close();
 			base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
 			base.AutoScaleMode = AutoScaleMode.Font;
 			base.ClientSize = new System.Drawing.Size(693, 561);

@@ -1543,7 +1543,7 @@ namespace Emu_Farm
                 AEIDiagOpen = true;
                 Add_Egg_To_Incubator editor = new Add_Egg_To_Incubator();
                 editor.type = 4;
-                editor.allOwner = permissions.Contains<int>(40);
+                editor.allOwner = permissions.Contains<int>(39);
                 editor.Show();
                 AEIDiagOpen = false;
             }

@@ -8,42 +8,42 @@ namespace Emu_Farm.Tests
     public class BirdTests
     {
         readonly SqlManager sql = new SqlManager();
+        readonly int farm = Db.NewFarm();
 
         int Add(string name, string tracking = "", int egg = -1)
         {
-            Assert.True(sql.addBird(egg, name, tracking, 1, 2, egg == -1 ? 1 : 2));
+            Assert.True(sql.addBird(egg, name, tracking, farm, 2, egg == -1 ? 1 : 2));
             return (int)Db.Scalar("SELECT bird_id FROM birds WHERE bird_name = @p0", name);
         }
 
         static DataRow Row(DataTable dt, int id) => dt.Rows.Cast<DataRow>().FirstOrDefault(r => (int)r[0] == id);
 
-        static int NewLocation() =>
-            Convert.ToInt32(Db.Scalar("INSERT INTO group_locations (farm_id, location_name) VALUES (1, @p0); SELECT LAST_INSERT_ID()", Db.Unique("Pen")));
+        int NewLocation() => Db.Insert("INSERT INTO group_locations (farm_id, location_name) VALUES (@p0, @p1)", farm, Db.Unique("Pen"));
 
         [Fact]
         public void AddedBirdIsListedAndItsNameIsTakenAtTheFarm()
         {
             var name = Db.Unique("Ada");
             var id = Add(name);
-            Assert.NotNull(Row(sql.getBirdsByFarm(1), id));
-            var row = Row(sql.reportBirdOverview(1), id);
+            Assert.NotNull(Row(sql.getBirdsByFarm(farm), id));
+            var row = Row(sql.reportBirdOverview(farm), id);
             Assert.Equal(new object[] { name, "", "Female" }, new[] { row[1], row[2], row[3] });
             Assert.Equal(DBNull.Value, Db.Scalar("SELECT egg_id FROM birds WHERE bird_id = @p0", id));
-            Assert.False(sql.checkBirdNameAvail(name, 1));
-            Assert.True(sql.checkBirdNameAvail(name + "x", 1));
-            Assert.True(sql.checkBirdNameAvail("", 1));
+            Assert.False(sql.checkBirdNameAvail(name, farm));
+            Assert.True(sql.checkBirdNameAvail(name + "x", farm));
+            Assert.True(sql.checkBirdNameAvail("", farm));
         }
 
         [Fact]
         public void BirdFromAnExistingEggShowsTheEggInTheOverview()
         {
             var loc = NewLocation();
-            var egg = Convert.ToInt32(Db.Scalar("INSERT INTO eggs (farm_id, lay_date, lay_location_id, weight, status_id) VALUES (1, '2026-01-02', @p0, 610, 5);"
-                + " INSERT INTO egg_status_changes (egg_id, new_status_id, change_date) VALUES (LAST_INSERT_ID(), 5, '2026-02-20'); SELECT egg_id FROM egg_status_changes WHERE change_id = LAST_INSERT_ID()", loc));
+            var egg = Db.Insert("INSERT INTO eggs (farm_id, lay_date, lay_location_id, weight, status_id) VALUES (@p0, '2026-01-02', @p1, 610, 5)", farm, loc);
+            Db.Scalar("INSERT INTO egg_status_changes (egg_id, new_status_id, change_date) VALUES (@p0, 5, '2026-02-20')", egg);
             Assert.True(sql.checkEggID(egg));
             Assert.False(sql.checkEggID(egg + 1000000));
             var id = Add(Db.Unique("Hatched"), "", egg);
-            var row = Row(sql.reportBirdOverview(1), id);
+            var row = Row(sql.reportBirdOverview(farm), id);
             Assert.Equal(new DateTime(2026, 2, 20), (DateTime)row[5]);
             Assert.Equal(Db.Scalar("SELECT location_name FROM group_locations WHERE group_location_id = @p0", loc), row[6]);
             Assert.Equal(610, Convert.ToInt32(row[7]));
@@ -75,7 +75,7 @@ namespace Emu_Farm.Tests
             Assert.Equal(2, names.Count);
             Assert.Contains(Db.Scalar("SELECT bird_name FROM birds WHERE bird_id = @p0", c), names);
             Assert.Equal("TA", sql.getBirdIdentByGroup(first).Rows[0][1]);
-            Assert.Equal(Row(sql.reportBirdOverview(1), b)[4], Db.Scalar("SELECT location_name FROM group_locations WHERE group_location_id = @p0", loc));
+            Assert.Equal(Row(sql.reportBirdOverview(farm), b)[4], Db.Scalar("SELECT location_name FROM group_locations WHERE group_location_id = @p0", loc));
         }
 
         [Fact]
@@ -84,7 +84,7 @@ namespace Emu_Farm.Tests
             var id = Add(Db.Unique("Bo"));
             var name = Db.Unique("Bob");
             Assert.True(sql.editBirdInfo(id, name, "T-2", 1));
-            var row = Row(sql.reportBirdOverview(1), id);
+            var row = Row(sql.reportBirdOverview(farm), id);
             Assert.Equal(new object[] { name, "T-2", "Male" }, new[] { row[1], row[2], row[3] });
         }
 
@@ -99,9 +99,9 @@ namespace Emu_Farm.Tests
             Assert.True(sql.removeBird(id, 6, "done", new DateTime(2026, 3, 4, 15, 30, 0)));
             Assert.Equal("30.10/3.50/20.25", Db.Scalar("SELECT CONCAT_WS('/', hanging_weight, fat_weight, meat_weight) FROM processing_data WHERE bird_id = @p0", id));
             Assert.Equal("6 2026-03-04", Db.Scalar("SELECT CONCAT(reason_id, ' ', removal_date) FROM bird_removals WHERE bird_id = @p0", id));
-            Assert.Null(Row(sql.reportBirdOverview(1), id));
-            Assert.Null(Row(sql.getBirdsByFarm(1), id));
-            Assert.True(sql.checkBirdNameAvail(name, 1));
+            Assert.Null(Row(sql.reportBirdOverview(farm), id));
+            Assert.Null(Row(sql.getBirdsByFarm(farm), id));
+            Assert.True(sql.checkBirdNameAvail(name, farm));
         }
     }
 }

@@ -29,6 +29,12 @@ namespace Emu_Farm.Tests
             return Convert.ToInt32(Scalar(sql + "; SELECT LAST_INSERT_ID()", args));
         }
 
+        //an owner and a farm under it of the test's own, so the seeded owner 1 and farm 1 stay as the program shows them
+        public static int NewFarm()
+        {
+            return Insert("INSERT INTO owners (owner_name) VALUES (@p0); INSERT INTO farms (owner_id, farm_name) VALUES (LAST_INSERT_ID(), @p0)", Unique("Farm"));
+        }
+
         public static string Unique(string prefix)
         {
             return prefix + " " + Guid.NewGuid().ToString("N").Substring(0, 8);

@@ -11,22 +11,16 @@ namespace Emu_Farm.Tests
         readonly int farm, loc, batcher, incubator, hatcher;
         static readonly DateTime D1 = new DateTime(2024, 3, 1), D2 = new DateTime(2024, 3, 8), D3 = new DateTime(2024, 4, 20);
 
-        static int Insert(string sql, params object[] args)
-        {
-            return Convert.ToInt32(Db.Scalar(sql + "; SELECT LAST_INSERT_ID()", args));
-        }
-
-        static int Farm() => Insert("INSERT INTO farms (owner_id, farm_name) VALUES (1, @p0)", Db.Unique("Egg farm"));
-        static int Egg(int farm, int status = 1) => Insert("INSERT INTO eggs (farm_id, lay_date, status_id) VALUES (@p0, '2024-02-28', @p1)", farm, status);
-        int Device(int type) => Insert("INSERT INTO devices (device_type_id, inc_location_id, make) VALUES (@p0, @p1, 'T')", type, loc);
+        static int Egg(int farm, int status = 1) => Db.Insert("INSERT INTO eggs (farm_id, lay_date, status_id) VALUES (@p0, '2024-02-28', @p1)", farm, status);
+        int Device(int type) => Db.Insert("INSERT INTO devices (device_type_id, inc_location_id, make) VALUES (@p0, @p1, 'T')", type, loc);
         static int[] Ids(DataTable dt) => dt.Rows.Cast<DataRow>().Select(r => (int)r[0]).ToArray();
         static object EndOf(int egg, int device) => Db.Scalar("SELECT end_date FROM egg_device_stays WHERE egg_id = @p0 AND device_id = @p1", egg, device);
         static object StartOf(int egg, int device) => Db.Scalar("SELECT start_date FROM egg_device_stays WHERE egg_id = @p0 AND device_id = @p1 AND end_date IS NULL", egg, device);
 
         public EggDeviceTests()
         {
-            farm = Farm();
-            loc = Insert("INSERT INTO inc_locations (farm_id, location_name) VALUES (@p0, 'Incubator Room')", farm);
+            farm = Db.NewFarm();
+            loc = Db.Insert("INSERT INTO inc_locations (farm_id, location_name) VALUES (@p0, 'Incubator Room')", farm);
             incubator = Device(1);
             hatcher = Device(2);
             batcher = Device(3);
@@ -89,7 +83,7 @@ namespace Emu_Farm.Tests
         {
             var egg = Egg(farm);
             Assert.True(sql.checkEggID(egg, farm));
-            Assert.False(sql.checkEggID(Egg(Farm()), farm));
+            Assert.False(sql.checkEggID(Egg(Db.NewFarm()), farm));
         }
 
         [Fact]
@@ -97,7 +91,7 @@ namespace Emu_Farm.Tests
         {
             var reason = Db.Unique("Swap");
             Db.Scalar("INSERT INTO egg_transfer_reasons (reason_name) VALUES (@p0)", reason);
-            var egg = Insert("INSERT INTO eggs (farm_id, received_date, transfer_reason_id, source_description) SELECT @p0, '2024-03-05', reason_id, 'from Bob' FROM egg_transfer_reasons WHERE reason_name = @p1", farm, reason);
+            var egg = Db.Insert("INSERT INTO eggs (farm_id, received_date, transfer_reason_id, source_description) SELECT @p0, '2024-03-05', reason_id, 'from Bob' FROM egg_transfer_reasons WHERE reason_name = @p1", farm, reason);
             Assert.Equal("03/05/24-" + reason + ": from Bob", sql.getReceiveEggDesc(egg));
             Assert.Equal("", sql.getReceiveEggDesc(Egg(farm)));
         }

@@ -8,14 +8,9 @@ namespace Emu_Farm.Tests
     {
         readonly SqlManager sql = new SqlManager();
 
-        static int Farm() => Convert.ToInt32(Db.Scalar(
-            "INSERT INTO farms (owner_id, farm_name) VALUES (1, @p0); SELECT LAST_INSERT_ID();", Db.Unique("Egg Farm")));
-
         static int Location(int farm, bool active)
         {
-            var loc = Convert.ToInt32(Db.Scalar(
-                "INSERT INTO group_locations (farm_id, location_name) VALUES (@p0, @p1); SELECT LAST_INSERT_ID();",
-                farm, Db.Unique("Pen")));
+            var loc = Db.Insert("INSERT INTO group_locations (farm_id, location_name) VALUES (@p0, @p1)", farm, Db.Unique("Pen"));
             Db.Scalar("INSERT INTO bird_groups (group_location_id, is_active) VALUES (@p0, @p1)", loc, active);
             return loc;
         }
@@ -34,15 +29,16 @@ namespace Emu_Farm.Tests
         [Fact]
         public void ALaidEggIsListedWithItsLocationAndWeightAndEmptyFieldsAreNull()
         {
-            var loc = Location(1, true);
+            var farm = Db.NewFarm();
+            var loc = Location(farm, true);
             var weather = Db.Unique("Rain");
             Assert.True(sql.addEggLayWeather(weather));
             Assert.False(sql.addEggLayWeather(weather));
             var w = (int)sql.getEggLayWeatherNames().Select("weather_name = '" + weather + "'")[0][1];
 
-            var egg = sql.addEggLay(1, DateTime.Now, null, w, null, "", null, false, loc, 612);
+            var egg = sql.addEggLay(farm, DateTime.Now, null, w, null, "", null, false, loc, 612);
             Assert.True(egg > 0);
-            var row = Listed(sql.getEggInfoChangeStatus(1, -1), egg);
+            var row = Listed(sql.getEggInfoChangeStatus(farm, -1), egg);
             Assert.Equal(612, (int)row["weight"]);
             Assert.Equal(DateTime.Today, (DateTime)row["lay_date"]);
             Assert.Equal("Laid/Received", row["status_name"]);
@@ -55,7 +51,7 @@ namespace Emu_Farm.Tests
         [Fact]
         public void OnlyLocationsWithAnActiveGroupAreLayLocations()
         {
-            var farm = Farm();
+            var farm = Db.NewFarm();
             var active = Location(farm, true);
             Location(farm, false);
             var dt = sql.getActiveGroupLocationsByFarm(farm);
@@ -66,7 +62,7 @@ namespace Emu_Farm.Tests
         [Fact]
         public void EggsReceivedFromOutsideOrMovedBetweenFarmsChangeFarmAndKeepTheirReason()
         {
-            int from = Farm(), to = Farm();
+            int from = Db.NewFarm(), to = Db.NewFarm();
             var reason = Db.Unique("Bought");
             var r = Reason(reason);
 
@@ -89,7 +85,7 @@ namespace Emu_Farm.Tests
         [Fact]
         public void AStatusChangeIsRecordedAndListedAndTheSameStatusIsNoChange()
         {
-            var farm = Farm();
+            var farm = Db.NewFarm();
             var egg = Laid(farm, DateTime.Now);
             Assert.True(sql.changeEggStatus(egg, farm, 7, DateTime.Now, "cracked"));
             Assert.False(sql.changeEggStatus(egg, farm, 7, DateTime.Now, "again"));
@@ -101,9 +97,8 @@ namespace Emu_Farm.Tests
         [Fact]
         public void ASeasonListsTheEggsLaidOrReceivedWithinIt()
         {
-            var farm = Farm();
-            var season = Convert.ToInt32(Db.Scalar(
-                "INSERT INTO seasons (season_name, start_date, end_date, farm_id) VALUES ('S', '2030-03-01', '2030-06-30', @p0); SELECT LAST_INSERT_ID();", farm));
+            var farm = Db.NewFarm();
+            var season = Db.Insert("INSERT INTO seasons (season_name, start_date, end_date, farm_id) VALUES ('S', '2030-03-01', '2030-06-30', @p0)", farm);
             var inside = Laid(farm, new DateTime(2030, 6, 30, 18, 0, 0));
             var outside = Laid(farm, new DateTime(2030, 7, 1));
             var received = sql.transferEggFromUnmanagedFarm(farm, Reason(Db.Unique("Gift")), "", new DateTime(2030, 4, 1), 500);

@@ -1,4 +1,3 @@
-using System;
 using System.Data;
 using System.Linq;
 using Xunit;
@@ -9,18 +8,13 @@ namespace Emu_Farm.Tests
     {
         readonly SqlManager sql = new SqlManager();
 
-        static int NewFarm() =>
-            Convert.ToInt32(Db.Scalar("INSERT INTO owners (owner_name) VALUES (@p0); " +
-                "INSERT INTO farms (owner_id, farm_name) VALUES (LAST_INSERT_ID(), @p0); SELECT LAST_INSERT_ID()",
-                Db.Unique("Farm")));
-
         static DataRow Row(DataTable t, string name) => t.Rows.Cast<DataRow>().Single(r => (string)r[0] == name);
 
         [Fact]
         public void LocationChecksRefuseATakenNameAtTheSameFarmOnlyAndOfTheSameKindOnly()
         {
             string lay = Db.Unique("Pen"), room = Db.Unique("Room");
-            int farm = NewFarm(), other = NewFarm();
+            int farm = Db.NewFarm(), other = Db.NewFarm();
 
             Assert.True(sql.checkGroupLocationAvail(lay, farm));
             Assert.True(sql.addGroupLocation(lay, farm));
@@ -39,7 +33,7 @@ namespace Emu_Farm.Tests
         public void EachDeviceKindAddedIsListedByItsOwnLookUpOnly()
         {
             string room = Db.Unique("Room");
-            int farm = NewFarm();
+            int farm = Db.NewFarm();
             sql.addIncLocation(room, farm);
             var loc = (int)Row(sql.getIncubatorLocationsByFarm(farm), room)[1];
 

@@ -21,6 +21,8 @@ namespace Emu_Farm.Tests
             return (int)Db.Scalar("SELECT owner_id FROM owners WHERE owner_name = @p0", name);
         }
 
+        static int OwnerOf(int farm) => (int)Db.Scalar("SELECT owner_id FROM farms WHERE farm_id = @p0", farm);
+
         [Fact]
         public void OwnerInsertStoresTheOwnerAndGetOwnersNamesListsIt()
         {
@@ -54,15 +56,16 @@ namespace Emu_Farm.Tests
         public void CreateUserStoresAUserThatLogsInWithItsLevelAndRefusesATakenUsername()
         {
             var name = Db.Unique("user");
-            Assert.True(sql.createUser("Secret1!", name, 1, 3, 1, "", 5551234567, true, "1 Emu Rd", "", "Perth", "WA", "6000"));
+            int farm = Db.NewFarm(), owner = OwnerOf(farm);
+            Assert.True(sql.createUser("Secret1!", name, owner, 3, farm, "", 5551234567, true, "1 Emu Rd", "", "Perth", "WA", "6000"));
 
             var login = sql.loginCheck(name, "Secret1!").Rows[0];
             Assert.Equal(3, (int)login["perm_id"]);
-            Assert.Equal(1, (int)login["farm_id"]);
-            Assert.Equal(1, (int)login["owner_id"]);
+            Assert.Equal(farm, (int)login["farm_id"]);
+            Assert.Equal(owner, (int)login["owner_id"]);
 
             var ex = Assert.Throws<MySqlException>(() => Db.Scalar(
-                "CALL createUser('Other1!', @p0, 1, 3, 1, '', 0, 1, '', '', '', '', '', 1)", name));
+                "CALL createUser('Other1!', @p0, @p1, 3, @p2, '', 0, 1, '', '', '', '', '', 1)", name, owner, farm));
             Assert.Contains("UNIQUE", ex.Message);
         }
 
@@ -70,15 +73,15 @@ namespace Emu_Farm.Tests
         public void EditUserRewritesTheUserGetUserByFarmShows()
         {
             var name = Db.Unique("user");
-            sql.createUser("Secret1!", name, 1, 3, 1, "", 5551234567, true, "1 Emu Rd", "", "Perth", "WA", "6000");
-            var id = (int)sql.getUserByFarm(1).Rows.Cast<DataRow>().Single(r => (string)r["username"] == name)["user_id"];
-            var level = Convert.ToInt32(Db.Scalar(
-                "INSERT INTO access_levels (level_name, farm_id, level_rank) VALUES (@p0, 1, 4) RETURNING level_id", Db.Unique("hand")));
+            var farm = Db.NewFarm();
+            sql.createUser("Secret1!", name, OwnerOf(farm), 3, farm, "", 5551234567, true, "1 Emu Rd", "", "Perth", "WA", "6000");
+            var id = (int)sql.getUserByFarm(farm).Rows.Cast<DataRow>().Single(r => (string)r["username"] == name)["user_id"];
+            var level = Db.Insert("INSERT INTO access_levels (level_name, farm_id, level_rank) VALUES (@p0, @p1, 4)", Db.Unique("hand"), farm);
 
             var renamed = Db.Unique("user");
-            Assert.True(sql.editUser(renamed, level, 1, "hand@emu.com", 5559876543, "9 Yolk Rd", "Flat 1", "Broome", "WA", "6725", id));
+            Assert.True(sql.editUser(renamed, level, farm, "hand@emu.com", 5559876543, "9 Yolk Rd", "Flat 1", "Broome", "WA", "6725", id));
 
-            var row = sql.getUserByFarm(1).Rows.Cast<DataRow>().Single(r => (int)r["user_id"] == id);
+            var row = sql.getUserByFarm(farm).Rows.Cast<DataRow>().Single(r => (int)r["user_id"] == id);
             Assert.Equal(new object[] { id, renamed, level, 4, "hand@emu.com", 5559876543L, "9 Yolk Rd", "Flat 1", "Broome", "WA", "6725" },
                 row.ItemArray.Where((v, i) => i != 3));
             Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT changed_by FROM users WHERE user_id = @p0", id)));
@@ -87,12 +90,12 @@ namespace Emu_Farm.Tests
         [Fact]
         public void PermRankNormGivesTheFarmsAndGlobalLevelsRankedBelowTheUser()
         {
-            var otherFarm = (int)Db.Scalar("INSERT INTO farms (owner_id, farm_name) VALUES (1, @p0) RETURNING farm_id", Db.Unique("Farm"));
+            int farm = Db.NewFarm(), otherFarm = Db.NewFarm();
             var own = Db.Unique("own");
             var other = Db.Unique("other");
-            Db.Scalar("INSERT INTO access_levels (level_name, farm_id, level_rank) VALUES (@p0, 1, 5), (@p1, @p2, 5)", own, other, otherFarm);
+            Db.Scalar("INSERT INTO access_levels (level_name, farm_id, level_rank) VALUES (@p0, @p2, 5), (@p1, @p3, 5)", own, other, farm, otherFarm);
 
-            var names = sql.permRankNorm(1, 2).Rows.Cast<DataRow>().Select(r => (string)r["permissions_name"]).ToList();
+            var names = sql.permRankNorm(farm, 2).Rows.Cast<DataRow>().Select(r => (string)r["permissions_name"]).ToList();
             Assert.Contains("admin", names);
             Assert.Contains(own, names);
             Assert.DoesNotContain(other, names);

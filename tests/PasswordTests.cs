@@ -11,7 +11,7 @@ namespace Emu_Farm.Tests
         {
             var name = Db.Unique("pw");
             Db.Scalar("INSERT INTO users (username, password_hash, owner_id, farm_id, level_id, email) " +
-                      "VALUES (@p0, SHA2(@p1, 256), 1, 1, 3, @p2)", name, password, email);
+                      "SELECT @p0, SHA2(@p1, 256), owner_id, farm_id, 3, @p2 FROM farms WHERE farm_id = @p3", name, password, email, Db.NewFarm());
             return name;
         }
 

@@ -21,9 +21,9 @@ namespace Emu_Farm.Tests
         public void NewLevelGetsTypesAddedAndRemoved()
         {
             var sql = new SqlManager();
-            int id = sql.permEditInsertRank(Db.Unique("Helper"), 1, 50);
-            Assert.True(Lists(sql.permEditNormMerge(3, 1), id));
-            Assert.Empty(Types(sql.permEditNormMerge(3, 1), id));
+            int farm = Db.NewFarm(), id = sql.permEditInsertRank(Db.Unique("Helper"), farm, 50);
+            Assert.True(Lists(sql.permEditNormMerge(3, farm), id));
+            Assert.Empty(Types(sql.permEditNormMerge(3, farm), id));
 
             sql.permEditInsertMerge(id, 14);
             sql.permEditInsertMerge(id, 28);
@@ -40,7 +40,7 @@ namespace Emu_Farm.Tests
         public void RankEditChangesTheLevelsRank()
         {
             var sql = new SqlManager();
-            int id = sql.permEditInsertRank(Db.Unique("Rank"), 1, 50);
+            int id = sql.permEditInsertRank(Db.Unique("Rank"), Db.NewFarm(), 50);
             sql.permRankEdit(id, 60);
             var row = sql.permRankRoot(3).Rows.Cast<DataRow>().Single(r => (int)r["perm_id"] == id);
             Assert.Equal(60, (int)row["perm_rank"]);
@@ -50,15 +50,16 @@ namespace Emu_Farm.Tests
         public void DeleteRemovesALevelNoUserHolds()
         {
             var sql = new SqlManager();
-            int free = sql.permEditInsertRank(Db.Unique("Free"), 1, 50);
-            int held = sql.permEditInsertRank(Db.Unique("Held"), 1, 50);
+            int farm = Db.NewFarm();
+            int free = sql.permEditInsertRank(Db.Unique("Free"), farm, 50);
+            int held = sql.permEditInsertRank(Db.Unique("Held"), farm, 50);
             sql.permEditInsertMerge(free, 14);
             Db.Scalar("INSERT INTO users (username, password_hash, owner_id, farm_id, level_id) " +
-                      "VALUES (@p0, SHA2('x', 256), 1, 1, @p1)", Db.Unique("u"), held);
+                      "SELECT @p0, SHA2('x', 256), owner_id, farm_id, @p1 FROM farms WHERE farm_id = @p2", Db.Unique("u"), held, farm);
 
             sql.permEditDeleteRank(free);
             sql.permEditDeleteRank(held);
-            var levels = sql.permRankNorm(1, 3);
+            var levels = sql.permRankNorm(farm, 3);
             Assert.False(Lists(levels, free));
             Assert.True(Lists(levels, held));
         }
@@ -67,20 +68,18 @@ namespace Emu_Farm.Tests
         public void ListsHoldOnlyLevelsBelowTheUsersRankAndNormalUsersOnlyTheirFarms()
         {
             var sql = new SqlManager();
-            int home = sql.permEditInsertRank(Db.Unique("Home"), 1, 50);
-            int farm = System.Convert.ToInt32(Db.Scalar(
-                "INSERT INTO farms (owner_id, farm_name) VALUES (1, @p0); SELECT LAST_INSERT_ID()", Db.Unique("Farm")));
-            int other = sql.permEditInsertRank(Db.Unique("Other"), farm, 50);
+            int farm = Db.NewFarm(), home = sql.permEditInsertRank(Db.Unique("Home"), farm, 50);
+            int other = sql.permEditInsertRank(Db.Unique("Other"), Db.NewFarm(), 50);
 
             Assert.False(Lists(sql.permRankRoot(50), home));
-            Assert.False(Lists(sql.permRankNorm(1, 50), home));
+            Assert.False(Lists(sql.permRankNorm(farm, 50), home));
             Assert.False(Lists(sql.permEditRootMerge(50), home));
-            Assert.False(Lists(sql.permEditNormMerge(50, 1), home));
+            Assert.False(Lists(sql.permEditNormMerge(50, farm), home));
             Assert.True(Lists(sql.permRankRoot(49), home));
 
             Assert.True(Lists(sql.permEditRootMerge(49), other));
-            Assert.True(Lists(sql.permEditNormMerge(49, 1), home));
-            Assert.False(Lists(sql.permEditNormMerge(49, 1), other));
+            Assert.True(Lists(sql.permEditNormMerge(49, farm), home));
+            Assert.False(Lists(sql.permEditNormMerge(49, farm), other));
         }
     }
 }

@@ -14,8 +14,7 @@ namespace Emu_Farm.Tests
         //2026 that went through the batcher into the incubator, one from 2025 in the hatcher that became bird Cy
         public ReportTests()
         {
-            int owner = Db.Insert("INSERT INTO owners (owner_name) VALUES (@p0)", Db.Unique("Report Owner"));
-            farm = Db.Insert("INSERT INTO farms (owner_id, farm_name) VALUES (@p0, 'Report Farm')", owner);
+            farm = Db.NewFarm();
             int pen = Db.Insert("INSERT INTO group_locations (farm_id, location_name) VALUES (@p0, 'Pen')", farm);
             group = Db.Insert("INSERT INTO bird_groups (group_location_id) VALUES (@p0)", pen);
             int room = Db.Insert("INSERT INTO inc_locations (farm_id, location_name) VALUES (@p0, 'Room')", farm);

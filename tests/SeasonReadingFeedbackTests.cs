@@ -7,18 +7,11 @@ namespace Emu_Farm.Tests
 {
     public class SeasonReadingFeedbackTests
     {
-        //a farm of its own, so the rows stay off the seeded farm's lists and warnings
-        static int NewFarm()
-        {
-            var owner = Convert.ToInt32(Db.Scalar("INSERT INTO owners (owner_name) VALUES (@p0); SELECT LAST_INSERT_ID();", Db.Unique("Owner")));
-            return Convert.ToInt32(Db.Scalar("INSERT INTO farms (owner_id, farm_name) VALUES (@p0, @p1); SELECT LAST_INSERT_ID();", owner, Db.Unique("Farm")));
-        }
-
         [Fact]
         public void SeasonIsAddedReadBackAndUpdated()
         {
             var sql = new SqlManager();
-            int farm = NewFarm();
+            int farm = Db.NewFarm();
             var season = new Season { FarmID = farm, Name = "2026", Start = new DateTime(2026, 1, 1), End = new DateTime(2026, 12, 31), Comments = "first", Open = true };
             Assert.True(season.Validate());
             sql.addSeason(season);
@@ -40,10 +33,10 @@ namespace Emu_Farm.Tests
         public void ReadingTakesItsDeviceOffTheOverdueListOnly()
         {
             var sql = new SqlManager();
-            int farm = NewFarm();
-            var loc = Convert.ToInt32(Db.Scalar("INSERT INTO inc_locations (farm_id, location_name) VALUES (@p0, 'Room'); SELECT LAST_INSERT_ID();", farm));
-            const string device = "INSERT INTO devices (device_type_id, inc_location_id, make) VALUES (@p0, @p1, 'Test'); SELECT LAST_INSERT_ID();";
-            int inc = Convert.ToInt32(Db.Scalar(device, 1, loc)), hatcher = Convert.ToInt32(Db.Scalar(device, 2, loc));
+            int farm = Db.NewFarm();
+            var loc = Db.Insert("INSERT INTO inc_locations (farm_id, location_name) VALUES (@p0, 'Room')", farm);
+            const string device = "INSERT INTO devices (device_type_id, inc_location_id, make) VALUES (@p0, @p1, 'Test')";
+            int inc = Db.Insert(device, 1, loc), hatcher = Db.Insert(device, 2, loc);
 
             sql.addTempReading(inc, 99.5, 55.25, false, DateTime.Now, 1, farm);
 

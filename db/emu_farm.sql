@@ -1174,7 +1174,7 @@ BEGIN
     LEFT JOIN egg_last_stays i ON i.egg_id = e.egg_id AND i.device_type_id = 1
     LEFT JOIN egg_last_stays h ON h.egg_id = e.egg_id AND h.device_type_id = 2
     LEFT JOIN seasons se ON se.season_id = S_ID
-    WHERE e.farm_id = F_ID AND (S_ID = -1 OR e.lay_date BETWEEN se.start_date AND se.end_date)
+    WHERE e.farm_id = F_ID AND (S_ID = -1 OR COALESCE(e.lay_date, e.received_date) BETWEEN se.start_date AND se.end_date)
     ORDER BY e.egg_id;
 END //
 

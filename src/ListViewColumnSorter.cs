@@ -21,8 +21,10 @@ namespace Emu_Farm
 
         public int Compare(object x, object y)
         {
-            string a = ((ListViewItem)x).SubItems[SortColumn].Text;
-            string b = ((ListViewItem)y).SubItems[SortColumn].Text;
+            //an item without the sort column (sorted in a report with more columns) compares as empty text
+            ListViewItem itemA = (ListViewItem)x, itemB = (ListViewItem)y;
+            string a = SortColumn < itemA.SubItems.Count ? itemA.SubItems[SortColumn].Text : "";
+            string b = SortColumn < itemB.SubItems.Count ? itemB.SubItems[SortColumn].Text : "";
             int type = SortColumn < isNumber.Length ? isNumber[SortColumn] : 0;
             int result;
             double numA, numB;

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -64,6 +65,13 @@ namespace Emu_Farm.Tests
             int season = Db.Insert("INSERT INTO seasons (season_name, start_date, end_date, farm_id) VALUES ('2026', '2026-01-01', '2026-12-31', @p0)", farm);
             DataTable inSeason = sql.reportEggOverview(farm, season);
             Assert.Equal(inIncubator, (int)One(inSeason)[0]);
+
+            //an egg received from outside has no lay date: its received date places it in a season
+            int received = Db.Insert("INSERT INTO eggs (farm_id, received_date) VALUES (@p0, '2026-02-01')", farm);
+            inSeason = sql.reportEggOverview(farm, season);
+            Assert.Equal(new[] { inIncubator, received }, inSeason.Rows.Cast<DataRow>().Select(r => (int)r[0]));
+            int earlier = Db.Insert("INSERT INTO seasons (season_name, start_date, end_date, farm_id) VALUES ('2025', '2025-01-01', '2025-12-31', @p0)", farm);
+            Assert.Equal(inHatcher, (int)One(sql.reportEggOverview(farm, earlier))[0]);
         }
 
         [Fact]
@@ -117,6 +125,8 @@ namespace Emu_Farm.Tests
             Assert.True(sorter.Compare(items[0], items[1]) > 0);
             sorter.SortColumn = 2;
             Assert.True(sorter.Compare(items[0], items[1]) > 0);
+            //an item of a report without the sort column compares as empty text
+            Assert.True(sorter.Compare(new ListViewItem("8"), items[1]) < 0);
             sorter.Order = SortOrder.Descending;
             Assert.True(sorter.Compare(items[0], items[1]) < 0);
         }

@@ -741,7 +741,7 @@ namespace Emu_Farm
                 if (cbReport.SelectedIndex == 1)
                 {
                     //column types used when comparing (1 number, 2 date)
-                    lvwColumnSorter.isNumber = new int[] { 0, 2, 0, 1, 2, 2, 0, 0, 0, 0, 2 };
+                    lvwColumnSorter.isNumber = new int[] { 0, 2, 0, 1, 2, 2, 0, 0, 0, 2, 0 };
                     lvReport.ListViewItemSorter = lvwColumnSorter;
                     DataTable dt = sqlConn.reportEggIncubation(farms[cbFarm.SelectedIndex]);
 
@@ -873,7 +873,7 @@ namespace Emu_Farm
                 else if (cbReport.SelectedIndex == 2)
                 {
                     //column types used when comparing (1 number, 2 date)
-                    lvwColumnSorter.isNumber = new int[] { 0, 2, 0, 1, 2, 2, 0, 0, 0, 0, 2 };
+                    lvwColumnSorter.isNumber = new int[] { 0, 2, 0, 1, 2, 2, 0, 0, 0, 2, 0 };
                     lvReport.ListViewItemSorter = lvwColumnSorter;
                     DataTable dt = sqlConn.reportEggHatcher(farms[cbFarm.SelectedIndex]);
 

@@ -769,6 +769,12 @@ BEGIN
     SELECT bird_id FROM birds WHERE farm_id = F_ID AND bird_name = B_NAME AND B_NAME <> '' AND is_active;
 END //
 
+-- a row when the egg exists: SqlManager.checkEggIDAvail(id) is then false
+CREATE OR REPLACE PROCEDURE checkEggIDAvail(IN E_ID INT)
+BEGIN
+    SELECT egg_id FROM eggs WHERE egg_id = E_ID;
+END //
+
 -- a row when the egg does NOT exist: SqlManager.checkEggID(id) is then true for an existing egg
 CREATE OR REPLACE PROCEDURE checkEggIDExist(IN E_ID INT)
 BEGIN
@@ -911,6 +917,13 @@ BEGIN
     VALUES (F_ID, L_DATE, LOC_ID, (SELECT MAX(group_id) FROM bird_groups WHERE group_location_id = LOC_ID AND is_active),
         WEIGHT, T_ID, W_ID, C_ID, E_OT, TEMPT, NULLIF(E_COMMENT, ''), U_ID);
     SELECT egg_id FROM eggs WHERE egg_id = LAST_INSERT_ID();
+END //
+
+CREATE OR REPLACE PROCEDURE addEggLayWeight(IN E_ID INT, IN WEIGHT INT, IN E_WT DATETIME, IN U_USERID INT,
+    IN U_COMMENT TEXT)
+BEGIN
+    INSERT INTO egg_weights (egg_id, weight, weighed_at, comment, changed_by)
+    VALUES (E_ID, WEIGHT, E_WT, NULLIF(U_COMMENT, ''), U_USERID);
 END //
 
 CREATE OR REPLACE PROCEDURE getEggTransferReasons()

@@ -36,7 +36,23 @@ namespace Emu_Farm
                 serverAddr = localAddr;
             }
 
+            closeLeftOpen();
             m_cn.ConnectionString = connectionstring;
+        }
+
+        //a call that threw before its Close left the shared connection open: it is closed before it is set or opened again
+        private static void closeLeftOpen()
+        {
+            if (m_cn.State != ConnectionState.Closed)
+            {
+                m_cn.Close();
+            }
+        }
+
+        private static void openConnection()
+        {
+            closeLeftOpen();
+            m_cn.Open();
         }
 
         public void setRemote(bool remo)
@@ -54,7 +70,7 @@ namespace Emu_Farm
             MySqlCommand m_s = new MySqlCommand("getPermTypes", m_cn);
             m_s.CommandType = CommandType.StoredProcedure;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -72,7 +88,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?U_PERMID", permid);
             m_s.Parameters["?U_PERMID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -90,7 +106,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?F_FARMID", farmid);
             m_s.Parameters["?F_FARMID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -111,7 +127,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?F_FARMID", farm_id);
             m_s.Parameters["?F_FARMID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -129,7 +145,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?U_UPERMRANK", permrank);
             m_s.Parameters["?U_UPERMRANK"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -157,7 +173,7 @@ namespace Emu_Farm
             pOutput.Direction = ParameterDirection.Output;
             m_s.Parameters.Add(pOutput);
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -179,7 +195,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?U_USERID", userID);
             m_s.Parameters["?U_USERID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             m_s.ExecuteNonQuery();
 
@@ -197,7 +213,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?U_USERID", userID);
             m_s.Parameters["?U_USERID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             m_s.ExecuteNonQuery();
 
@@ -209,7 +225,7 @@ namespace Emu_Farm
             MySqlCommand m_s = new MySqlCommand("getFarmNameList", m_cn);
             m_s.CommandType = CommandType.StoredProcedure;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -229,7 +245,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?U_USERID", userID);
             m_s.Parameters["?U_USERID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             m_s.ExecuteNonQuery();
 
@@ -241,7 +257,7 @@ namespace Emu_Farm
             MySqlCommand m_s = new MySqlCommand("getOwnersNames", m_cn);
             m_s.CommandType = CommandType.StoredProcedure;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -259,7 +275,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?U_USERID", userID);
             m_s.Parameters["?U_USERID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
             sda.Fill(dt);
@@ -276,7 +292,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?U_OWNERID", owner_id);
             m_s.Parameters["?U_OWNERID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -294,7 +310,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?U_FARMID", farm_id);
             m_s.Parameters["?U_FARMID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -327,7 +343,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?F_FARMID", farmid);
             m_s.Parameters["?F_FARMID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             m_s.ExecuteNonQuery();
 
@@ -356,7 +372,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?F_OWNERID", ownerId);
             m_s.Parameters["?F_OWNERID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -412,7 +428,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?U_USER_ID", userID);
             m_s.Parameters["?U_USER_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             m_s.ExecuteNonQuery();
 
@@ -466,7 +482,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?U_USER_ID", userID);
             m_s.Parameters["?U_USER_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             m_s.ExecuteNonQuery();
 
@@ -482,7 +498,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?U_FARM_ID", farm_id);
             m_s.Parameters["?U_FARM_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -500,7 +516,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?U_USERRANK", userrank);
             m_s.Parameters["?U_USERRANK"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -518,7 +534,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?U_PERMID", userrank);
             m_s.Parameters["?U_PERMID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -536,7 +552,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?U_RANK_ID", rankID);
             m_s.Parameters["?U_RANK_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             m_s.ExecuteNonQuery();
 
@@ -552,7 +568,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?U_FARMID", farmID);
             m_s.Parameters["?U_FARMID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -572,7 +588,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?U_USER_ID", userID);
             m_s.Parameters["?U_USER_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -596,7 +612,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?U_USER_ID", userID);
             m_s.Parameters["?U_USER_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             m_s.ExecuteNonQuery();
 
@@ -616,7 +632,7 @@ namespace Emu_Farm
 
             try
             {
-                m_cn.Open();
+                openConnection();
 
                 MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
                 sda.Fill(dt);
@@ -645,7 +661,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?U_PERM_LEVEL", perm_level);
             m_s.Parameters["?U_PERM_LEVEL"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -671,7 +687,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?U_REASON", reason);
             m_s.Parameters["?U_REASON"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             result = m_s.ExecuteNonQuery();
 
@@ -693,7 +709,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?U_EMAIL", email);
             m_s.Parameters["?U_EMAIL"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             result = m_s.ExecuteNonQuery();
 
@@ -722,7 +738,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?U_USERID", userID);
             m_s.Parameters["?U_USERID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -766,7 +782,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?U_USERID", userID);
             m_s.Parameters["?U_USERID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -783,6 +799,7 @@ namespace Emu_Farm
                     m_cn.Close();
                     return false;
                 }
+                throw;
             }
             m_cn.Close();
             return true;
@@ -822,7 +839,7 @@ namespace Emu_Farm
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
 
-            m_cn.Open();
+            openConnection();
 
             result = m_s.ExecuteNonQuery();
 
@@ -840,7 +857,7 @@ namespace Emu_Farm
             MySqlCommand m_s = new MySqlCommand("get_gender", m_cn);
             m_s.CommandType = CommandType.StoredProcedure;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -860,7 +877,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?F_ID", farm_id);
             m_s.Parameters["?F_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
             sda.Fill(dt);
@@ -874,7 +891,7 @@ namespace Emu_Farm
             MySqlCommand m_s = new MySqlCommand("getBirdAddReasons", m_cn);
             m_s.CommandType = CommandType.StoredProcedure;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -887,12 +904,12 @@ namespace Emu_Farm
 
         public bool checkEggIDAvail(int id)
         {
-            MySqlCommand m_s = new MySqlCommand("checkEggID", m_cn);
+            MySqlCommand m_s = new MySqlCommand("checkEggIDAvail", m_cn);
             m_s.CommandType = CommandType.StoredProcedure;
             m_s.Parameters.AddWithValue("?E_ID", id);
             m_s.Parameters["?E_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
             sda.Fill(dt);
@@ -908,7 +925,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?E_ID", id);
             m_s.Parameters["?E_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
             sda.Fill(dt);
@@ -949,7 +966,7 @@ namespace Emu_Farm
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
 
-            m_cn.Open();
+            openConnection();
 
             result = m_s.ExecuteNonQuery();
 
@@ -981,7 +998,7 @@ namespace Emu_Farm
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
 
-            m_cn.Open();
+            openConnection();
 
             result = m_s.ExecuteNonQuery();
 
@@ -1003,7 +1020,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?F_ID", farm_id);
             m_s.Parameters["?F_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
             sda.Fill(dt);
@@ -1027,7 +1044,7 @@ namespace Emu_Farm
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
 
-            m_cn.Open();
+            openConnection();
 
             result = m_s.ExecuteNonQuery();
 
@@ -1049,7 +1066,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?F_ID", farm_id);
             m_s.Parameters["?F_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
             sda.Fill(dt);
@@ -1070,7 +1087,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?USERID", userID);
             m_s.Parameters["?USERID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -1087,7 +1104,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?F_ID", farmid);
             m_s.Parameters["?F_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -1105,7 +1122,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?F_ID", farmid);
             m_s.Parameters["?F_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -1123,7 +1140,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?F_ID", farmid);
             m_s.Parameters["?F_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -1141,7 +1158,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?F_ID", farmid);
             m_s.Parameters["?F_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -1159,7 +1176,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?F_ID", farmid);
             m_s.Parameters["?F_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -1177,7 +1194,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?F_ID", farmid);
             m_s.Parameters["?F_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -1195,7 +1212,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?F_ID", farmid);
             m_s.Parameters["?F_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -1213,7 +1230,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?E_ID", egg_id);
             m_s.Parameters["?E_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -1237,7 +1254,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?F_ID", farmid);
             m_s.Parameters["?F_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -1259,7 +1276,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?L_ID", locid);
             m_s.Parameters["?L_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -1285,7 +1302,7 @@ namespace Emu_Farm
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
 
-            m_cn.Open();
+            openConnection();
 
             result = m_s.ExecuteNonQuery();
 
@@ -1307,7 +1324,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?B_ID", birdid);
             m_s.Parameters["?B_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -1338,7 +1355,7 @@ namespace Emu_Farm
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
 
-            m_cn.Open();
+            openConnection();
 
             result = m_s.ExecuteNonQuery();
 
@@ -1360,7 +1377,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?L_ID", locid);
             m_s.Parameters["?L_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -1394,7 +1411,7 @@ namespace Emu_Farm
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
 
-            m_cn.Open();
+            openConnection();
 
             result = m_s.ExecuteNonQuery();
 
@@ -1413,7 +1430,7 @@ namespace Emu_Farm
             m_s.CommandType = CommandType.StoredProcedure;
             m_s.Parameters.AddWithValue("?T_NAME", name);
 
-            m_cn.Open();
+            openConnection();
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
             sda.Fill(dt);
@@ -1427,7 +1444,7 @@ namespace Emu_Farm
             MySqlCommand m_s = new MySqlCommand("getEggTreatmentNames", m_cn);
             m_s.CommandType = CommandType.StoredProcedure;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -1442,7 +1459,7 @@ namespace Emu_Farm
             MySqlCommand m_s = new MySqlCommand("getEggLayConditionNames", m_cn);
             m_s.CommandType = CommandType.StoredProcedure;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -1457,7 +1474,7 @@ namespace Emu_Farm
             MySqlCommand m_s = new MySqlCommand("getEggLayWeatherNames", m_cn);
             m_s.CommandType = CommandType.StoredProcedure;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -1497,7 +1514,7 @@ namespace Emu_Farm
 
                 MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
 
-                m_cn.Open();
+                openConnection();
 
                 DataTable dt = new DataTable();
                 sda.Fill(dt);
@@ -1520,7 +1537,7 @@ namespace Emu_Farm
         {
             int result;
 
-            MySqlCommand m_s = new MySqlCommand("addEgg", m_cn);
+            MySqlCommand m_s = new MySqlCommand("addEggLayWeight", m_cn);
             m_s.CommandType = CommandType.StoredProcedure;
             m_s.Parameters.AddWithValue("?E_ID", eggid);
             m_s.Parameters["?E_ID"].Direction = ParameterDirection.Input;
@@ -1535,7 +1552,7 @@ namespace Emu_Farm
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
 
-            m_cn.Open();
+            openConnection();
 
             result = m_s.ExecuteNonQuery();
 
@@ -1568,7 +1585,7 @@ namespace Emu_Farm
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
 
-            m_cn.Open();
+            openConnection();
 
             result = m_s.ExecuteNonQuery();
 
@@ -1600,7 +1617,7 @@ namespace Emu_Farm
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
 
-            m_cn.Open();
+            openConnection();
 
             result = m_s.ExecuteNonQuery();
 
@@ -1632,7 +1649,7 @@ namespace Emu_Farm
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
 
-            m_cn.Open();
+            openConnection();
 
             result = m_s.ExecuteNonQuery();
 
@@ -1652,7 +1669,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?F_ID", farmid);
             m_s.Parameters["?F_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -1670,7 +1687,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?LOC_ID", locid);
             m_s.Parameters["?LOC_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -1688,7 +1705,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?LOC_ID", locid);
             m_s.Parameters["?LOC_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -1706,7 +1723,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?LOC_ID", locid);
             m_s.Parameters["?LOC_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -1726,7 +1743,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?E_ID", eggid);
             m_s.Parameters["?E_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
             sda.Fill(dt);
@@ -1754,7 +1771,7 @@ namespace Emu_Farm
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
 
-            m_cn.Open();
+            openConnection();
 
             result = m_s.ExecuteNonQuery();
 
@@ -1788,7 +1805,7 @@ namespace Emu_Farm
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
 
-            m_cn.Open();
+            openConnection();
 
             result = m_s.ExecuteNonQuery();
 
@@ -1822,7 +1839,7 @@ namespace Emu_Farm
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
 
-            m_cn.Open();
+            openConnection();
 
             result = m_s.ExecuteNonQuery();
 
@@ -1856,7 +1873,7 @@ namespace Emu_Farm
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
 
-            m_cn.Open();
+            openConnection();
 
             result = m_s.ExecuteNonQuery();
 
@@ -1890,7 +1907,7 @@ namespace Emu_Farm
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
 
-            m_cn.Open();
+            openConnection();
 
             result = m_s.ExecuteNonQuery();
 
@@ -1924,7 +1941,7 @@ namespace Emu_Farm
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
 
-            m_cn.Open();
+            openConnection();
 
             result = m_s.ExecuteNonQuery();
 
@@ -1943,7 +1960,7 @@ namespace Emu_Farm
             MySqlCommand m_s = new MySqlCommand("getEggTransferReasons", m_cn);
             m_s.CommandType = CommandType.StoredProcedure;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -1964,7 +1981,7 @@ namespace Emu_Farm
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
 
-            m_cn.Open();
+            openConnection();
 
             result = m_s.ExecuteNonQuery();
 
@@ -1988,7 +2005,7 @@ namespace Emu_Farm
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
 
-            m_cn.Open();
+            openConnection();
 
             result = m_s.ExecuteNonQuery();
 
@@ -2012,7 +2029,7 @@ namespace Emu_Farm
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
 
-            m_cn.Open();
+            openConnection();
 
             result = m_s.ExecuteNonQuery();
 
@@ -2082,7 +2099,7 @@ namespace Emu_Farm
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
 
-            m_cn.Open();
+            openConnection();
 
             result = m_s.ExecuteNonQuery();
 
@@ -2104,7 +2121,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?F_ID", farmid);
             m_s.Parameters["?F_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -2123,7 +2140,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?F_ID", farmid);
             m_s.Parameters["?F_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -2142,7 +2159,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?F_ID", farmid);
             m_s.Parameters["?F_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -2163,7 +2180,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?S_DATE", sDate);
             m_s.Parameters["?S_DATE"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -2182,7 +2199,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?F_ID", farmid);
             m_s.Parameters["?F_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -2203,7 +2220,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?S_ID", seasonid);
             m_s.Parameters["?S_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -2222,7 +2239,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?F_ID", farmid);
             m_s.Parameters["?F_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -2241,7 +2258,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?F_ID", farmid);
             m_s.Parameters["?F_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -2260,7 +2277,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?E_ID", eggID);
             m_s.Parameters["?E_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -2281,7 +2298,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?S_ID", seasonid);
             m_s.Parameters["?S_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -2298,7 +2315,7 @@ namespace Emu_Farm
             MySqlCommand m_s = new MySqlCommand("getStatusNames", m_cn);
             m_s.CommandType = CommandType.StoredProcedure;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -2313,7 +2330,7 @@ namespace Emu_Farm
             MySqlCommand m_s = new MySqlCommand("getRemovalStatuses", m_cn);
             m_s.CommandType = CommandType.StoredProcedure;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -2330,7 +2347,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?E_ID", eggid);
             m_s.Parameters["?E_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
             sda.Fill(dt);
@@ -2356,7 +2373,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?E_DATE", endDate);
             m_s.Parameters["?E_DATE"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
             sda.Fill(dt);
@@ -2375,7 +2392,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?E_DATE", endDate);
             m_s.Parameters["?E_DATE"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
             sda.Fill(dt);
@@ -2406,7 +2423,7 @@ namespace Emu_Farm
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
 
-            m_cn.Open();
+            openConnection();
 
             result = m_s.ExecuteNonQuery();
 
@@ -2438,7 +2455,7 @@ namespace Emu_Farm
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
 
-            m_cn.Open();
+            openConnection();
 
             result = m_s.ExecuteNonQuery();
 
@@ -2468,7 +2485,7 @@ namespace Emu_Farm
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
 
-            m_cn.Open();
+            openConnection();
 
             result = m_s.ExecuteNonQuery();
 
@@ -2488,7 +2505,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?G_ID", groupid);
             m_s.Parameters["?G_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -2520,7 +2537,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?F_ID", farmID);
             m_s.Parameters["?F_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
             m_s.ExecuteNonQuery();
             m_cn.Close();
         }
@@ -2534,7 +2551,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?S_DATE", sDate);
             m_s.Parameters["?S_DATE"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -2555,7 +2572,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?D_TYPE", dType);
             m_s.Parameters["?D_TYPE"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -2582,7 +2599,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?U_COMMENT", comment);
             m_s.Parameters["?U_COMMENT"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
             m_s.ExecuteNonQuery();
             m_cn.Close();
         }
@@ -2594,7 +2611,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?S_ID", seasonID);
             m_s.Parameters["?S_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
 
             MySqlDataAdapter sda = new MySqlDataAdapter(m_s);
             DataTable dt = new DataTable();
@@ -2629,7 +2646,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?U_ID", userID);
             m_s.Parameters["?U_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
             m_s.ExecuteNonQuery();
             m_cn.Close();
         }
@@ -2655,7 +2672,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?U_ID", userID);
             m_s.Parameters["?U_ID"].Direction = ParameterDirection.Input;
 
-            m_cn.Open();
+            openConnection();
             m_s.ExecuteNonQuery();
             m_cn.Close();
         }

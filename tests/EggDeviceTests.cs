@@ -79,11 +79,13 @@ namespace Emu_Farm.Tests
         }
 
         [Fact]
-        public void CheckEggIDRefusesAnEggOfAnotherFarm()
+        public void CheckEggIDRefusesAnEggOfAnotherFarmAndCheckEggIDAvailATakenID()
         {
             var egg = Egg(farm);
             Assert.True(sql.checkEggID(egg, farm));
             Assert.False(sql.checkEggID(Egg(Db.NewFarm()), farm));
+            Assert.False(sql.checkEggIDAvail(egg));
+            Assert.True(sql.checkEggIDAvail(egg + 1000000));
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using MySql.Data.MySqlClient;
 using Xunit;
 
 namespace Emu_Farm.Tests
@@ -46,6 +47,26 @@ namespace Emu_Farm.Tests
             Assert.Equal(3L, Convert.ToInt64(Db.Scalar(
                 "SELECT (weather_id = @p1) + (lay_group_id IS NOT NULL) + (comment IS NULL AND treatment_id IS NULL AND condition_id IS NULL AND outside_temp IS NULL AND NOT celsius) FROM eggs WHERE egg_id = @p0",
                 egg, w)));
+        }
+
+        [Fact]
+        public void AWeighingIsRecordedInTheEggsWeightHistory()
+        {
+            var egg = Laid(Db.NewFarm(), DateTime.Now);
+            sql.setUserID(1);
+            Assert.True(sql.addEggLayWeight(egg, 640, new DateTime(2026, 3, 4, 8, 30, 0), "second weighing"));
+            Assert.Equal("640 2026-03-04 08:30:00 second weighing 1", Db.Scalar(
+                "SELECT CONCAT_WS(' ', weight, weighed_at, comment, changed_by) FROM egg_weights WHERE egg_id = @p0", egg));
+        }
+
+        [Fact]
+        public void AFailedCallLeavesTheSharedConnectionFreeForTheNextOne()
+        {
+            var farm = Db.NewFarm();
+            Assert.Equal(-1, sql.addEggLay(farm, DateTime.Now, null, null, null, "", null, true, 0, null));
+            Assert.True(Laid(farm, DateTime.Now) > 0);
+            Assert.ThrowsAny<MySqlException>(() => sql.addEggLayWeight(0, 640, DateTime.Now, ""));
+            Assert.Single(sql.getEggInfoChangeStatus(farm, -1).Rows);
         }
 
         [Fact]

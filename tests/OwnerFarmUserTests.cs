@@ -53,7 +53,7 @@ namespace Emu_Farm.Tests
         }
 
         [Fact]
-        public void CreateUserStoresAUserThatLogsInWithItsLevelAndRefusesATakenUsername()
+        public void CreateUserStoresAUserThatLogsInWithItsLevelAndRefusesATakenUsernameOrAMissingLevel()
         {
             var name = Db.Unique("user");
             int farm = Db.NewFarm(), owner = OwnerOf(farm);
@@ -67,6 +67,7 @@ namespace Emu_Farm.Tests
             var ex = Assert.Throws<MySqlException>(() => Db.Scalar(
                 "CALL createUser('Other1!', @p0, @p1, 3, @p2, '', 0, 1, '', '', '', '', '', 1)", name, owner, farm));
             Assert.Contains("UNIQUE", ex.Message);
+            Assert.ThrowsAny<MySqlException>(() => sql.createUser("Secret1!", Db.Unique("user"), owner, 0, farm, "", 0, true, "", "", "", "", ""));
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 using Xunit;
 
@@ -68,6 +69,37 @@ namespace Emu_Farm.Tests
                 "CALL createUser('Other1!', @p0, @p1, 3, @p2, '', 0, 1, '', '', '', '', '', 1)", name, owner, farm));
             Assert.Contains("UNIQUE", ex.Message);
             Assert.ThrowsAny<MySqlException>(() => sql.createUser("Secret1!", Db.Unique("user"), owner, 0, farm, "", 0, true, "", "", "", "", ""));
+        }
+
+        //New › User: Save asks for a farm and a level before it creates the user, and takes only a whole address, its country domain in any case
+        [Fact]
+        public void NewUserWindowAsksForTheFarmAndLevelAndChecksTheWholeAddress()
+        {
+            Properties.Settings.Default["SmtpServer"] = "localhost";
+            Properties.Settings.Default["SmtpPort"] = 2525;
+            var farm = Db.NewFarm();
+            var window = new CreatUser { allOwner = true, userrank = 2 };
+            window.Show();
+            var name = Db.Unique("user");
+            foreach (var (box, text) in new[] { ("tbUserName", name), ("tbStreet1", "1 Emu Rd"), ("tbCity", "Perth"), ("tbState", "WA"),
+                ("tbPostal", "6000"), ("tbPhone1", "555"), ("tbPhone2", "123"), ("tbPhone3", "4567"), ("tbEmail", "jo@example.au") })
+                Ui.Field<TextBox>(window, box).Text = text;
+            Func<string> save = () => Ui.Run(() => Ui.Field<Button>(window, "btnSave").PerformClick()).SingleOrDefault()?.Text;
+
+            Assert.Equal("Information Missing", save());
+            var owner = Ui.Field<ComboBox>(window, "cbOwner");
+            owner.SelectedIndex = owner.Items.IndexOf(Db.Scalar("SELECT owner_name FROM owners WHERE owner_id = @p0", OwnerOf(farm)));
+            Ui.Field<ComboBox>(window, "cbFarm").SelectedIndex = 0;
+            Assert.Equal("Information Missing", save());
+            var level = Ui.Field<ComboBox>(window, "cbPermissions");
+            level.SelectedIndex = level.Items.IndexOf("admin");
+            Ui.Field<TextBox>(window, "tbEmail").Text = "Jo Smith <jo@example.com>";
+            Assert.Equal("Invalid Entries", save());
+
+            Ui.Field<TextBox>(window, "tbEmail").Text = "jo@example.au";
+            Assert.Null(save());
+            Assert.True(window.IsDisposed);
+            Assert.Equal("jo@example.au 3", Db.Scalar("SELECT CONCAT_WS(' ', email, level_id) FROM users WHERE username = @p0 AND farm_id = @p1", name, farm));
         }
 
         [Fact]

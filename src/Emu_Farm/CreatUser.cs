@@ -26,6 +26,7 @@ namespace Emu_Farm
         private Dictionary<int, int> farms;
         private Dictionary<int, int> permissions;
         private string password;
+        internal const string EmailRule = @"(?i)^[a-z0-9!#$%&'*+/=?^_`{|}~-]+(?:\.[a-z0-9!#$%&'*+/=?^_`{|}~-]+)*@(?:[a-z0-9](?:[a-z0-9-]*[a-z0-9])?\.)+(?:[A-Z]{2}|com|org|net|edu|gov|mil|biz|info|mobi|name|aero|asia|jobs|museum)$";
         internal const string PasswordRule = @"^.*(?=.{8,16})(?=.*[a-z])(?=.*[A-Z])(?=.*[\d\W]).*$";
         private SqlManager sqlConn;
 
@@ -199,7 +200,7 @@ namespace Emu_Farm
             }
             else
             {
-                Regex channel = new Regex(@"[a-z0-9!#$%&'*+/=?^_`{|}~-]+(?:\.[a-z0-9!#$%&'*+/=?^_`{|}~-]+)*@(?:[a-z0-9](?:[a-z0-9-]*[a-z0-9])?\.)+(?:[A-Z]{2}|com|org|net|edu|gov|mil|biz|info|mobi|name|aero|asia|jobs|museum)\b");
+                Regex channel = new Regex(EmailRule);
                 if(!(channel.IsMatch(tbEmail.Text)))
                 {
                     if(Invalid)
@@ -263,6 +264,30 @@ namespace Emu_Farm
                 {
                     missingfields = true;
                     missing += "Postal";
+                }
+            }
+            if (cbFarm.SelectedIndex == -1)
+            {
+                if (missingfields)
+                {
+                    missing += ", Farm";
+                }
+                else
+                {
+                    missingfields = true;
+                    missing += "Farm";
+                }
+            }
+            if (cbPermissions.SelectedIndex == -1)
+            {
+                if (missingfields)
+                {
+                    missing += ", Permissions";
+                }
+                else
+                {
+                    missingfields = true;
+                    missing += "Permissions";
                 }
             }
             if (missingfields)

@@ -1,5 +1,6 @@
 using System.Data;
 using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 namespace Emu_Farm.Tests
@@ -34,6 +35,23 @@ namespace Emu_Farm.Tests
 
             sql.permEditRemoveMerge(id, 28);
             Assert.Equal(new[] { 14 }, sql.getUserPerm(id).Rows.Cast<DataRow>().Select(r => (int)r[4]));
+        }
+
+        //the own-farm right of each step with the all-owners right of another, then the all-owners right itself
+        [Theory]
+        [InlineData("addToHactherToolStripMenuItem_Click", 34, 29, 35)]
+        [InlineData("editBatcherDataToolStripMenuItem_Click", 40, 43, 41)]
+        [InlineData("changeTrackingIDNameToolStripMenuItem_Click", 48, 18, 49)]
+        public void MainWindowOffersEveryOwnerOnlyWithTheStepsOwnAllOwnersRight(string handler, int own, int other, int all)
+        {
+            new SqlManager().setUserID(1);
+            var main = new Form1();
+            foreach (var (rights, everyOwner) in new[] { (new[] { own, other }, false), (new[] { all }, true) })
+            {
+                Ui.SetField(main, "permissions", rights);
+                var window = Ui.Run(() => Ui.Click(main, handler)).Single();
+                Assert.Equal(everyOwner, Ui.Field<ComboBox>(window, "cbOwner").Enabled);
+            }
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -113,6 +114,26 @@ namespace Emu_Farm.Tests
             Assert.Equal(new DateTime(2025, 4, 20), (DateTime)hatched[20]);
             Assert.Equal("HMake-HModel", hatched[22] + "-" + hatched[23]);
             Assert.Equal("Cy-T-3-Female", hatched[25] + "-" + hatched[26] + "-" + hatched[27]);
+        }
+
+        [Fact]
+        public void SavedReportQuotesTheFieldsThatHoldACommaQuoteOrLineBreak()
+        {
+            var main = new Form1();
+            var list = Ui.Field<ListView>(main, "lvReport");
+            list.Columns.Add("Egg ID");
+            list.Columns.Add("Transfer Reason, Comment");
+            list.Items.Add(new ListViewItem(new[] { "40", "Bought, from \"Top\" farm" }));
+            list.Items.Add(new ListViewItem(new[] { "41", "two\nlines" }));
+            var file = Path.Combine(Path.GetTempPath(), Db.Unique("report") + ".csv");
+
+            Ui.Run(() => Ui.Click(main, "btnSaveReport_Click"), dialog =>
+            {
+                Ui.All(dialog).OfType<ComboBox>().First(c => c.Text.EndsWith(".csv")).Text = file;
+                Ui.All(dialog).OfType<Button>().First(b => b.Text.Contains("Save")).PerformClick();
+            });
+            Assert.Equal("Egg ID,\"Transfer Reason, Comment\"" + Environment.NewLine + "40,\"Bought, from \"\"Top\"\" farm\"" +
+                Environment.NewLine + "41,\"two\nlines\"", File.ReadAllText(file));
         }
 
         [Fact]

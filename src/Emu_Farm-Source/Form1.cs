@@ -1464,7 +1464,7 @@ namespace Emu_Farm
                 AEIDiagOpen = true;
                 Add_Egg_To_Incubator editor = new Add_Egg_To_Incubator();
                 editor.type = 1;
-                editor.allOwner = permissions.Contains<int>(29);
+                editor.allOwner = permissions.Contains<int>(35);
                 editor.Show();
                 AEIDiagOpen = false;
             }
@@ -1507,7 +1507,7 @@ namespace Emu_Farm
                 AEIDiagOpen = true;
                 Add_Egg_To_Incubator editor = new Add_Egg_To_Incubator();
                 editor.type = 5;
-                editor.allOwner = permissions.Contains<int>(43);
+                editor.allOwner = permissions.Contains<int>(41);
                 editor.Show();
                 AEIDiagOpen = false;
             }
@@ -1602,22 +1602,31 @@ namespace Emu_Farm
 
                 for (int i = 0; i < columns - 1; i++)
                 {
-                    csv += lvReport.Columns[i].Text + ",";
+                    csv += csvField(lvReport.Columns[i].Text) + ",";
                 }
-                csv += lvReport.Columns[columns - 1].Text;
+                csv += csvField(lvReport.Columns[columns - 1].Text);
                 //work through lvREport items
                 for (int i = 0; i < lvReport.Items.Count; i++)
                 {
 
-                    csv += System.Environment.NewLine + lvReport.Items[i].Text;
+                    csv += System.Environment.NewLine + csvField(lvReport.Items[i].Text);
                     for (int j = 1; j < lvReport.Items[i].SubItems.Count; j++)
                     {
-                        csv += "," + lvReport.Items[i].SubItems[j].Text;
+                        csv += "," + csvField(lvReport.Items[i].SubItems[j].Text);
                     }
                 }
 
                 File.WriteAllText(sfd.FileName,csv);
             }
+        }
+        //a CSV field: one holding a comma, quote or line break is quoted, its quotes doubled
+        private static string csvField(string text)
+        {
+            if (text.IndexOfAny(new[] { ',', '"', '\r', '\n' }) == -1)
+            {
+                return text;
+            }
+            return "\"" + text.Replace("\"", "\"\"") + "\"";
         }
         //used to open the feedback editor
         private void reportABugToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1662,7 +1671,7 @@ namespace Emu_Farm
         private void changeTrackingIDNameToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Add_Hatched_Bird ahb = new Add_Hatched_Bird();
-            ahb.allOwner = permissions.Contains(18);
+            ahb.allOwner = permissions.Contains(49);
             ahb.type = 2;
             ahb.ShowDialog();
         }

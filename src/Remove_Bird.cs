@@ -124,9 +124,7 @@ namespace Emu_Farm
 		{
 			if (this.cbFarm.SelectedIndex != -1)
 			{
-				int[] array = new int[6];
-				array[5] = 2;
-				this.lvwColumnSorter.isNumber = array;
+				this.lvwColumnSorter.isNumber = new int[] { 0, 0, 0, 0, 0, 2 };
 				this.lvReport.ListViewItemSorter = this.lvwColumnSorter;
 				DataTable dataTable = this.sqlConn.reportBirdOverview(this.farms[this.cbFarm.SelectedIndex]);
 				ListViewItem[] items = new ListViewItem[dataTable.Rows.Count];
@@ -144,7 +142,6 @@ namespace Emu_Farm
 				for (int i = 0; i < dataTable.Rows.Count; i++)
 				{
 					ListViewItem listViewItem = new ListViewItem();
-					int num = (int)dataTable.Rows[i][0];
 					listViewItem.Text = dataTable.Rows[i][0].ToString();
 					listViewItem.SubItems.Add(dataTable.Rows[i][1].ToString());
 					listViewItem.SubItems.Add(dataTable.Rows[i][2].ToString());
@@ -152,8 +149,8 @@ namespace Emu_Farm
 					listViewItem.SubItems.Add(dataTable.Rows[i][4].ToString());
 					if (!string.IsNullOrEmpty(dataTable.Rows[i][5].ToString()))
 					{
-						DateTime dateTime = (DateTime)dataTable.Rows[i][5];
-						listViewItem.SubItems.Add(dateTime.ToString("MM/dd/yy"));
+						DateTime display = (DateTime)dataTable.Rows[i][5];
+						listViewItem.SubItems.Add(display.ToString("MM/dd/yy"));
 					}
 					else
 					{
@@ -163,8 +160,8 @@ namespace Emu_Farm
 					listViewItem.SubItems.Add(dataTable.Rows[i][7].ToString());
 					if (!string.IsNullOrEmpty(dataTable.Rows[i][8].ToString()))
 					{
-						DateTime dateTime2 = (DateTime)dataTable.Rows[i][8];
-						listViewItem.SubItems.Add(dateTime2.ToString("MM/dd/yy"));
+						DateTime display = (DateTime)dataTable.Rows[i][8];
+						listViewItem.SubItems.Add(display.ToString("MM/dd/yy"));
 					}
 					else
 					{
@@ -176,10 +173,10 @@ namespace Emu_Farm
 				foreach (ColumnHeader column in this.lvReport.Columns)
 				{
 					column.AutoResize(ColumnHeaderAutoResizeStyle.ColumnContent);
-					int width = column.Width;
+					int columnContentWidth = column.Width;
 					column.AutoResize(ColumnHeaderAutoResizeStyle.HeaderSize);
-					int width2 = column.Width;
-					if (width > width2)
+					int columnHeaderWidth = column.Width;
+					if (columnContentWidth > columnHeaderWidth)
 					{
 						column.AutoResize(ColumnHeaderAutoResizeStyle.ColumnContent);
 					}
@@ -221,11 +218,11 @@ namespace Emu_Farm
 			this.dtp.Value = DateTime.Now;
 			this.dtp.MaxDate = DateTime.Now;
 			this.tableLayoutPanel1.RowStyles[0].Height = 0f;
-			DataTable changeBirdStatus = this.sqlConn.getRemovalStatuses();
-			for (int i = 0; i < changeBirdStatus.Rows.Count; i++)
+			DataTable removalStatuses = this.sqlConn.getRemovalStatuses();
+			for (int i = 0; i < removalStatuses.Rows.Count; i++)
 			{
-				this.cbNewStatus.Items.Add(changeBirdStatus.Rows[i]["reason_name"].ToString());
-				this.statusIDs.Add(i, (int)changeBirdStatus.Rows[i]["reason_id"]);
+				this.cbNewStatus.Items.Add(removalStatuses.Rows[i]["reason_name"].ToString());
+				this.statusIDs.Add(i, (int)removalStatuses.Rows[i]["reason_id"]);
 			}
 			DataTable dataTable;
 			if (this.allOwner)
@@ -280,47 +277,47 @@ namespace Emu_Farm
 			{
 				return;
 			}
-			bool flag = true;
+			bool proceed = true;
 			ListViewItem listViewItem = this.lvReport.Items[this.lvReport.SelectedIndices[0]];
 			int birdID = int.Parse(listViewItem.Text);
 			if (this.statusIDs[this.cbNewStatus.SelectedIndex] == 6)
 			{
-				string text = "";
+				string warning = "";
 				if (this.nudHangingWeight.Value == decimal.Zero)
 				{
-					if (!string.IsNullOrEmpty(text))
+					if (!string.IsNullOrEmpty(warning))
 					{
-						text += "\n";
+						warning += "\n";
 					}
-					text += "You have not entered a hanging weight for this bird.";
+					warning += "You have not entered a hanging weight for this bird.";
 				}
 				if (this.nudFatWeight.Value == decimal.Zero)
 				{
-					if (!string.IsNullOrEmpty(text))
+					if (!string.IsNullOrEmpty(warning))
 					{
-						text += "\n";
+						warning += "\n";
 					}
-					text += "You have not entered a fat weight for this bird.";
+					warning += "You have not entered a fat weight for this bird.";
 				}
 				if (this.nudMeatWeight.Value == decimal.Zero)
 				{
-					if (!string.IsNullOrEmpty(text))
+					if (!string.IsNullOrEmpty(warning))
 					{
-						text += "\n";
+						warning += "\n";
 					}
-					text += "You have not entered a meat weight for this bird.";
+					warning += "You have not entered a meat weight for this bird.";
 				}
-				if (!string.IsNullOrEmpty(text))
+				if (!string.IsNullOrEmpty(warning))
 				{
-					text += "\nAre you sure you want to continue?";
-					flag = (MessageBox.Show(text, "Missing Information", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes);
+					warning += "\nAre you sure you want to continue?";
+					proceed = (MessageBox.Show(warning, "Missing Information", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes);
 				}
-				if (flag)
+				if (proceed)
 				{
 					this.sqlConn.addProcessingData(birdID, this.nudFatWeight.Value, this.nudMeatWeight.Value, this.nudHangingWeight.Value);
 				}
 			}
-			if (flag)
+			if (proceed)
 			{
 				this.sqlConn.removeBird(birdID, this.statusIDs[this.cbNewStatus.SelectedIndex], this.tbComment.Text, this.dtp.Value);
 				this.cbFarm_SelectedIndexChanged(sender, e);

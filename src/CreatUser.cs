@@ -45,20 +45,20 @@ namespace Emu_Farm
         
         private void CreatUser_Load(object sender, EventArgs e)
         {
-            DataTable Communities;
+            DataTable ownerData;
             if (allOwner)
             {
-                Communities = sqlConn.getOwnersNames();
+                ownerData = sqlConn.getOwnersNames();
             }
             else
             {
-                Communities = sqlConn.getOwnerInfo();
+                ownerData = sqlConn.getOwnerInfo();
             }
             cbOwner.Items.Clear();
-            foreach (DataRow row in Communities.Rows)
+            foreach (DataRow row in ownerData.Rows)
             {
                 cbOwner.Items.Add(row["owner_name"]);
-                owners.Add(Communities.Select().ToList().IndexOf(row), (int)row["owner_id"]);
+                owners.Add(ownerData.Select().ToList().IndexOf(row), (int)row["owner_id"]);
             }
             if (!allOwner)
             {
@@ -73,13 +73,13 @@ namespace Emu_Farm
             if (cbOwner.SelectedIndex != -1)
             {
                 cbFarm.Items.Clear();
-                DataTable Community = sqlConn.getFarmByOwner(owners[cbOwner.SelectedIndex]);
-                int rows = Community.Rows.Count;
+                DataTable farmData = sqlConn.getFarmByOwner(owners[cbOwner.SelectedIndex]);
+                int rows = farmData.Rows.Count;
                 farms = new Dictionary<int, int>();
                 for (int i = 0; i < rows; i++)
                 {
-                    farms.Add(i, (int)Community.Rows[i][1]);
-                    cbFarm.Items.Add(Community.Rows[i][0]);
+                    farms.Add(i, (int)farmData.Rows[i][1]);
+                    cbFarm.Items.Add(farmData.Rows[i][0]);
                 }
             }
 
@@ -130,7 +130,7 @@ namespace Emu_Farm
             //Check for missing / Invalid items
             string missing = "The following fields are required but missing: ";
             string phone = tbPhone1.Text + tbPhone2.Text + tbPhone3.Text ;
-            bool Invalid = false;
+            bool invalidfields = false;
             string invalid = "The following fields have invalid input: ";
             long phone_num = 0;
 
@@ -141,7 +141,7 @@ namespace Emu_Farm
             catch (Exception)
             {
                 
-                Invalid = true;
+                invalidfields = true;
                 invalid += "Phone Number";
             }
 
@@ -161,13 +161,13 @@ namespace Emu_Farm
               if(!(Regex.IsMatch(tbPassword.Text, PasswordRule)))
                 {
                     //Password does not follow requirements of 8-16 Characters, numbers, upper and lower, and special characters
-                    if (Invalid)
+                    if (invalidfields)
                     {
                         invalid += ", Password (Must contain numbers, lower case and upper case numbers, and special characters.)";
                     }
                     else
                     {
-                        Invalid = true;
+                        invalidfields = true;
                         invalid += "Password (Must contain numbers, lower case and upper case numbers, and special characters.)";
                     }
                 }
@@ -200,16 +200,16 @@ namespace Emu_Farm
             }
             else
             {
-                Regex channel = new Regex(EmailRule);
-                if(!(channel.IsMatch(tbEmail.Text)))
+                Regex emailPattern = new Regex(EmailRule);
+                if(!(emailPattern.IsMatch(tbEmail.Text)))
                 {
-                    if(Invalid)
+                    if(invalidfields)
                     {
                         invalid += ", Email Address";
                     }
                     else
                     {
-                        Invalid = true;
+                        invalidfields = true;
                         invalid += "Email address";
                     }
                 }
@@ -295,7 +295,7 @@ namespace Emu_Farm
                 MessageBox.Show(missing, "Information Missing",MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return false;
             }
-            else if (Invalid)
+            else if (invalidfields)
             {
                 MessageBox.Show(invalid, "Invalid Entries", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return false;

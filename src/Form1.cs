@@ -798,12 +798,12 @@ namespace Emu_Farm
                         {
                             lvi.SubItems.Add("");
                         }
-                        string becavated = "";
+                        string device = "";
                         if (!string.IsNullOrEmpty(dt.Rows[i][6].ToString()))
                         {
-                            becavated = (string)dt.Rows[i][6] + "-" + (string)dt.Rows[i][7] + "-" + (string)dt.Rows[i][8];
+                            device = (string)dt.Rows[i][6] + "-" + (string)dt.Rows[i][7] + "-" + (string)dt.Rows[i][8];
                         }
-                        lvi.SubItems.Add(becavated);
+                        lvi.SubItems.Add(device);
                         if (!string.IsNullOrEmpty(dt.Rows[i][9].ToString()))
                         {
                             DataTable layedfrom = sqlConn.getBirdIdentByGroup((int)dt.Rows[i][9]);
@@ -931,12 +931,12 @@ namespace Emu_Farm
                         {
                             lvi.SubItems.Add("");
                         }
-                        string becavated = "";
+                        string device = "";
                         if (!string.IsNullOrEmpty(dt.Rows[i][6].ToString()))
                         {
-                            becavated = (string)dt.Rows[i][6] + "-" + (string)dt.Rows[i][7] + "-" + (string)dt.Rows[i][8];
+                            device = (string)dt.Rows[i][6] + "-" + (string)dt.Rows[i][7] + "-" + (string)dt.Rows[i][8];
                         }
-                        lvi.SubItems.Add(becavated);
+                        lvi.SubItems.Add(device);
                         if (!string.IsNullOrEmpty(dt.Rows[i][9].ToString()))
                         {
                             DataTable layedfrom = sqlConn.getBirdIdentByGroup((int)dt.Rows[i][9]);
@@ -1156,12 +1156,12 @@ namespace Emu_Farm
                         {
                             lvi.SubItems.Add("");
                         }
-                        string becavated = "";
+                        string device = "";
                         if (!string.IsNullOrEmpty(dt.Rows[i][6].ToString()))
                         {
-                            becavated = (string)dt.Rows[i][6] + "-" + (string)dt.Rows[i][7] + "-" + (string)dt.Rows[i][8];
+                            device = (string)dt.Rows[i][6] + "-" + (string)dt.Rows[i][7] + "-" + (string)dt.Rows[i][8];
                         }
-                        lvi.SubItems.Add(becavated);
+                        lvi.SubItems.Add(device);
                         if (!string.IsNullOrEmpty(dt.Rows[i][9].ToString()))
                         {
                             DataTable layedfrom = sqlConn.getBirdIdentByGroup((int)dt.Rows[i][9]);
@@ -1245,7 +1245,6 @@ namespace Emu_Farm
                     {
                         ListViewItem lvi = new ListViewItem();
 
-                        int bird = (int)dt.Rows[i][0];
                         lvi.Text = dt.Rows[i][0].ToString();
                         lvi.SubItems.Add(dt.Rows[i][1].ToString());
                         lvi.SubItems.Add(dt.Rows[i][2].ToString());

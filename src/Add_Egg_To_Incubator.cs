@@ -126,11 +126,11 @@ public partial class Add_Egg_To_Incubator : Form
         {
             ch.AutoResize(ColumnHeaderAutoResizeStyle.ColumnContent);
 
-            var colW1 = ch.Width;
+            var columnContentWidth = ch.Width;
             ch.AutoResize(ColumnHeaderAutoResizeStyle.HeaderSize);
 
-            var colW2 = ch.Width;
-            if (colW1 > colW2)
+            var columnHeaderWidth = ch.Width;
+            if (columnContentWidth > columnHeaderWidth)
             {
                 ch.AutoResize(ColumnHeaderAutoResizeStyle.ColumnContent);
             }

@@ -125,11 +125,11 @@ public partial class Add_Hatched_Bird : Form
                 {
                     ch.AutoResize(ColumnHeaderAutoResizeStyle.ColumnContent);
 
-                    var colW1 = ch.Width;
+                    var columnContentWidth = ch.Width;
                     ch.AutoResize(ColumnHeaderAutoResizeStyle.HeaderSize);
 
-                    var colW2 = ch.Width;
-                    if (colW1 > colW2)
+                    var columnHeaderWidth = ch.Width;
+                    if (columnContentWidth > columnHeaderWidth)
                     {
                         ch.AutoResize(ColumnHeaderAutoResizeStyle.ColumnContent);
                     }
@@ -143,8 +143,8 @@ public partial class Add_Hatched_Bird : Form
             {
                 lvwColumnSorter.isNumber = new[] { 0, 0, 0, 0, 0, 2 };
                 lvReport.ListViewItemSorter = lvwColumnSorter;
-                var eggData = sqlConn.reportBirdOverview(farms[cbFarm.SelectedIndex]);
-                var lvi = new ListViewItem[eggData.Rows.Count];
+                var birdData = sqlConn.reportBirdOverview(farms[cbFarm.SelectedIndex]);
+                var lvi = new ListViewItem[birdData.Rows.Count];
                 lvReport.Columns.Clear();
                 lvReport.Items.Clear();
                 lvReport.Columns.Add("Bird ID", 47, HorizontalAlignment.Left);
@@ -156,22 +156,21 @@ public partial class Add_Hatched_Bird : Form
                 lvReport.Columns.Add("Egg Location", 87, HorizontalAlignment.Left);
                 lvReport.Columns.Add("Egg Weight", 84, HorizontalAlignment.Left);
                 lvReport.Columns.Add("Lay Date", 84, HorizontalAlignment.Left);
-                for (var i = 0; i < eggData.Rows.Count; i++)
+                for (var i = 0; i < birdData.Rows.Count; i++)
                 {
                     var item = new ListViewItem();
-                    var id = (int)eggData.Rows[i][0];
-                    item.Text = eggData.Rows[i][0].ToString();
+                    item.Text = birdData.Rows[i][0].ToString();
 
-                    item.SubItems.Add(eggData.Rows[i][1].ToString());
+                    item.SubItems.Add(birdData.Rows[i][1].ToString());
 
-                    item.SubItems.Add(eggData.Rows[i][2].ToString());
+                    item.SubItems.Add(birdData.Rows[i][2].ToString());
 
-                    item.SubItems.Add(eggData.Rows[i][3].ToString());
+                    item.SubItems.Add(birdData.Rows[i][3].ToString());
 
-                    item.SubItems.Add(eggData.Rows[i][4].ToString());
-                    if (!string.IsNullOrEmpty(eggData.Rows[i][5].ToString()))
+                    item.SubItems.Add(birdData.Rows[i][4].ToString());
+                    if (!string.IsNullOrEmpty(birdData.Rows[i][5].ToString()))
                     {
-                        var date = (DateTime)eggData.Rows[i][5];
+                        var date = (DateTime)birdData.Rows[i][5];
                         item.SubItems.Add(date.ToString("MM/dd/yy"));
                     }
                     else
@@ -179,12 +178,12 @@ public partial class Add_Hatched_Bird : Form
                         item.SubItems.Add("");
                     }
 
-                    item.SubItems.Add(eggData.Rows[i][6].ToString());
+                    item.SubItems.Add(birdData.Rows[i][6].ToString());
 
-                    item.SubItems.Add(eggData.Rows[i][7].ToString());
-                    if (!string.IsNullOrEmpty(eggData.Rows[i][8].ToString()))
+                    item.SubItems.Add(birdData.Rows[i][7].ToString());
+                    if (!string.IsNullOrEmpty(birdData.Rows[i][8].ToString()))
                     {
-                        var date = (DateTime)eggData.Rows[i][8];
+                        var date = (DateTime)birdData.Rows[i][8];
                         item.SubItems.Add(date.ToString("MM/dd/yy"));
                     }
                     else
@@ -201,11 +200,11 @@ public partial class Add_Hatched_Bird : Form
                 {
                     ch.AutoResize(ColumnHeaderAutoResizeStyle.ColumnContent);
 
-                    var colW1 = ch.Width;
+                    var columnContentWidth = ch.Width;
                     ch.AutoResize(ColumnHeaderAutoResizeStyle.HeaderSize);
 
-                    var colW2 = ch.Width;
-                    if (colW1 > colW2)
+                    var columnHeaderWidth = ch.Width;
+                    if (columnContentWidth > columnHeaderWidth)
                     {
                         ch.AutoResize(ColumnHeaderAutoResizeStyle.ColumnContent);
                     }

@@ -95,11 +95,11 @@ public partial class Change_Egg_Status : Form
         {
             ch.AutoResize(ColumnHeaderAutoResizeStyle.ColumnContent);
 
-            var colW1 = ch.Width;
+            var columnContentWidth = ch.Width;
             ch.AutoResize(ColumnHeaderAutoResizeStyle.HeaderSize);
 
-            var colW2 = ch.Width;
-            if (colW1 > colW2)
+            var columnHeaderWidth = ch.Width;
+            if (columnContentWidth > columnHeaderWidth)
             {
                 ch.AutoResize(ColumnHeaderAutoResizeStyle.ColumnContent);
             }

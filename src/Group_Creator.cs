@@ -96,9 +96,9 @@ public partial class Group_Creator : Form
         foreach (ColumnHeader ch in lvBirds.Columns)
         {
             ch.AutoResize(ColumnHeaderAutoResizeStyle.ColumnContent);
-            var colW1 = ch.Width;
+            var columnContentWidth = ch.Width;
             ch.AutoResize(ColumnHeaderAutoResizeStyle.HeaderSize);
-            if (colW1 > ch.Width)
+            if (columnContentWidth > ch.Width)
             {
                 ch.AutoResize(ColumnHeaderAutoResizeStyle.ColumnContent);
             }

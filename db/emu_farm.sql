@@ -555,7 +555,7 @@ BEGIN
     WHERE d.device_id = D_ID AND d.device_type_id = D_TYPE;
 END //
 
--- [issue 3] owners, farms and users
+-- owners, farms and users
 CREATE OR REPLACE PROCEDURE createOwner(IN F_STREET1 VARCHAR(100), IN F_STREET2 VARCHAR(100), IN F_CITY VARCHAR(100),
     IN F_STATE VARCHAR(50), IN F_POSTAL VARCHAR(20), IN F_NAME VARCHAR(100), IN U_USERID INT)
 BEGIN
@@ -614,9 +614,8 @@ BEGIN
         postal = F_POSTAL, changed_by = L_USERID
     WHERE user_id = U_USERID;
 END //
--- [end issue 3]
 
--- [issue 4] passwords
+-- passwords
 -- only where the old password matches (else no row changes): the log row, then the change
 CREATE OR REPLACE PROCEDURE update_password(IN U_PASSWORD VARCHAR(255), IN U_USER_ID INT, IN U_OLDPASS VARCHAR(255),
                                             IN U_REASON VARCHAR(255))
@@ -632,9 +631,8 @@ BEGIN
     UPDATE users SET password_hash = SHA2(U_PASS, 256), needs_pass_reset = 1
     WHERE username = U_USERNAME AND email = U_EMAIL;
 END //
--- [end issue 4]
 
--- [issue 5] access levels
+-- access levels
 CREATE OR REPLACE PROCEDURE getPermTypes()
 BEGIN
     SELECT type_name, type_id FROM permission_types ORDER BY type_id;
@@ -699,9 +697,8 @@ CREATE OR REPLACE PROCEDURE permRankEdit(IN U_RANK INT, IN U_RANK_ID INT, IN U_U
 BEGIN
     UPDATE access_levels SET level_rank = U_RANK, changed_by = U_USER_ID WHERE level_id = U_RANK_ID;
 END //
--- [end issue 5]
 
--- [issue 6] farm setup
+-- farm setup
 CREATE OR REPLACE PROCEDURE checkGroupLocationAvail(IN L_NAME VARCHAR(100), IN F_ID INT)
 BEGIN
     SELECT group_location_id FROM group_locations WHERE location_name = L_NAME AND farm_id = F_ID;
@@ -756,9 +753,8 @@ CREATE OR REPLACE PROCEDURE getEggTreatmentNames()
 BEGIN
     SELECT treatment_name, treatment_id FROM egg_treatments ORDER BY treatment_name;
 END //
--- [end issue 6]
 
--- [issue 7] birds and groups
+-- birds and groups
 CREATE OR REPLACE PROCEDURE getBirdAddReasons()
 BEGIN
     SELECT reason_name, reason_id FROM bird_add_reasons ORDER BY reason_id;
@@ -877,9 +873,8 @@ BEGIN
     INSERT INTO processing_data (bird_id, hanging_weight, fat_weight, meat_weight)
     VALUES (B_ID, H_WEIGHT, F_WEIGHT, M_WEIGHT);
 END //
--- [end issue 7]
 
--- [issue 8] eggs
+-- eggs
 CREATE OR REPLACE PROCEDURE getActiveGroupLocationsByFarm(IN F_ID INT)
 BEGIN
     SELECT DISTINCT l.location_name, l.group_location_id
@@ -980,9 +975,8 @@ BEGIN
     UPDATE eggs SET status_id = N_STATUS, changed_by = U_ID
     WHERE egg_id = E_ID AND farm_id = F_ID AND status_id <> N_STATUS;
 END //
--- [end issue 8]
 
--- [issue 9] eggs through the devices
+-- eggs through the devices
 -- the egg lists: [0] egg id, [1] lay date, [2] weight, [3] lay location, [4] received date, [5] status,
 -- [6] device of the open stay, [7] its start date, [8] its location id, [9] its device id, [10] its comment
 CREATE OR REPLACE PROCEDURE getEggsByFarmStatus(IN F_ID INT, IN S_FIRST INT, IN S_LAST INT)
@@ -1097,9 +1091,8 @@ BEGIN
     WHERE e.farm_id = F_ID AND e.status_id = 5 AND NOT EXISTS (SELECT 1 FROM birds b WHERE b.egg_id = e.egg_id)
     ORDER BY e.egg_id;
 END //
--- [end issue 9]
 
--- [issue 10] seasons, readings, preferences and feedback
+-- seasons, readings, preferences and feedback
 CREATE OR REPLACE PROCEDURE getSeasonInformation(IN S_ID INT)
 BEGIN
     SELECT season_id, season_name, start_date, end_date, comments, is_open + 0 AS is_open, farm_id
@@ -1132,9 +1125,8 @@ CREATE OR REPLACE PROCEDURE addFeedback(IN U_ID INT, IN F_TYPE INT, IN U_COMMENT
 BEGIN
     INSERT INTO feedback (user_id, feedback_type, comment) VALUES (U_ID, F_TYPE, U_COMMENT);
 END //
--- [end issue 10]
 
--- [issue 11] reports
+-- reports
 -- each egg's latest stay in each kind of device (1 incubator, 2 hatcher, 3 batcher)
 CREATE OR REPLACE VIEW egg_last_stays AS
     SELECT s.egg_id, d.device_type_id, l.location_name, d.make, d.model, d.year_purchased, s.start_date, s.end_date
@@ -1219,6 +1211,5 @@ BEGIN
     WHERE e.farm_id = F_ID
     ORDER BY e.egg_id;
 END //
--- [end issue 11]
 
 DELIMITER ;

@@ -55,6 +55,7 @@ public partial class Add_Hatched_Bird : Form
             {
                 cbFarm.SelectedIndex = -1;
                 cbFarm.Text = "";
+                lvReport.Items.Clear();
             }
         }
         else

@@ -112,6 +112,7 @@ namespace Emu_Farm
 				{
 					this.cbFarm.SelectedIndex = -1;
 					this.cbFarm.Text = "";
+					this.lvReport.Items.Clear();
 				}
 			}
 			else

@@ -135,6 +135,8 @@ namespace Emu_Farm
                     weighingToolStripMenuItem.Visible = false;
                     eggToolStripMenuItem1.Enabled = false;
                     eggToolStripMenuItem1.Visible = false;
+                    btnAddEggWeight.Enabled = false;
+                    btnAddEggWeight.Visible = false;
                 }
                 //if the person has permission to add a new egg
                 if (permissions.Contains<int>(14) || permissions.Contains(15))
@@ -672,8 +674,8 @@ namespace Emu_Farm
                 Add_Egg_To_Incubator editor = new Add_Egg_To_Incubator();
                 editor.type = 0;
                 editor.allOwner = permissions.Contains<int>(29);
+                editor.FormClosed += (o, args) => AEIDiagOpen = false;
                 editor.Show();
-                AEIDiagOpen = false;
             }
         }
         //used to open the egg transfer manager
@@ -730,7 +732,7 @@ namespace Emu_Farm
         //used to run the selected report
         private void btnViewReport_Click(object sender, EventArgs e)
         {
-            if (cbReport.SelectedIndex != -1)
+            if (cbReport.SelectedIndex != -1 && cbFarm.SelectedIndex != -1)
             {
                 //clear the previous reports
                 clearReportSave();
@@ -1464,8 +1466,8 @@ namespace Emu_Farm
                 Add_Egg_To_Incubator editor = new Add_Egg_To_Incubator();
                 editor.type = 1;
                 editor.allOwner = permissions.Contains<int>(35);
+                editor.FormClosed += (o, args) => AEIDiagOpen = false;
                 editor.Show();
-                AEIDiagOpen = false;
             }
         }
         // Used to change the status of an egg
@@ -1489,8 +1491,8 @@ namespace Emu_Farm
                 Add_Egg_To_Incubator editor = new Add_Egg_To_Incubator();
                 editor.type = 2;
                 editor.allOwner = permissions.Contains<int>(43);
+                editor.FormClosed += (o, args) => AEIDiagOpen = false;
                 editor.Show();
-                AEIDiagOpen = false;
             }
         }
         // Used to update an egg during the batcher process
@@ -1507,8 +1509,8 @@ namespace Emu_Farm
                 Add_Egg_To_Incubator editor = new Add_Egg_To_Incubator();
                 editor.type = 5;
                 editor.allOwner = permissions.Contains<int>(41);
+                editor.FormClosed += (o, args) => AEIDiagOpen = false;
                 editor.Show();
-                AEIDiagOpen = false;
             }
         }
         // Used to update an egg during the incubator process
@@ -1525,8 +1527,8 @@ namespace Emu_Farm
                 Add_Egg_To_Incubator editor = new Add_Egg_To_Incubator();
                 editor.type = 3;
                 editor.allOwner = permissions.Contains<int>(37);
+                editor.FormClosed += (o, args) => AEIDiagOpen = false;
                 editor.Show();
-                AEIDiagOpen = false;
             }
         }
         // Used to update an egg during the hatcher process
@@ -1543,8 +1545,8 @@ namespace Emu_Farm
                 Add_Egg_To_Incubator editor = new Add_Egg_To_Incubator();
                 editor.type = 4;
                 editor.allOwner = permissions.Contains<int>(39);
+                editor.FormClosed += (o, args) => AEIDiagOpen = false;
                 editor.Show();
-                AEIDiagOpen = false;
             }
         }
         //load the seasons of the selected farm

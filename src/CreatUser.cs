@@ -27,7 +27,7 @@ namespace Emu_Farm
         private Dictionary<int, int> permissions;
         private string password;
         internal const string EmailRule = @"(?i)^[a-z0-9!#$%&'*+/=?^_`{|}~-]+(?:\.[a-z0-9!#$%&'*+/=?^_`{|}~-]+)*@(?:[a-z0-9](?:[a-z0-9-]*[a-z0-9])?\.)+(?:[A-Z]{2}|com|org|net|edu|gov|mil|biz|info|mobi|name|aero|asia|jobs|museum)$";
-        internal const string PasswordRule = @"^.*(?=.{8,16})(?=.*[a-z])(?=.*[A-Z])(?=.*[\d\W]).*$";
+        internal const string PasswordRule = @"^(?=.{8,16}$)(?=.*[a-z])(?=.*[A-Z])(?=.*\d)(?=.*\W).*$";
         private SqlManager sqlConn;
 
         #region Window Refresh controll
@@ -338,11 +338,11 @@ namespace Emu_Farm
 
         public static void mailPassword(string email, string password)
         {
-            SmtpClient SMTPServer = new SmtpClient(Properties.Settings.Default.SmtpServer, Properties.Settings.Default.SmtpPort);
+            using SmtpClient SMTPServer = new SmtpClient(Properties.Settings.Default.SmtpServer, Properties.Settings.Default.SmtpPort);
             SMTPServer.EnableSsl = true;
             NetworkCredential creds = new NetworkCredential("appmailer@mailhost.example", "YOUR_SMTP_PASSWORD");
             SMTPServer.Credentials = creds;
-            MailMessage Message = new MailMessage("Admin@mailhost.example", email);
+            using MailMessage Message = new MailMessage("Admin@mailhost.example", email);
             MailAddress senderAddress = new MailAddress("admin@mailhost.example");
             Message.Subject = "Password Reset";
             Message.Sender = senderAddress;

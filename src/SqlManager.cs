@@ -169,7 +169,7 @@ namespace Emu_Farm
             m_s.Parameters.AddWithValue("?U_USERID", userID);
             m_s.Parameters["?U_USERID"].Direction = ParameterDirection.Input;
 
-            MySqlParameter pOutput = new MySqlParameter("U_PERMID", SqlDbType.Int);
+            MySqlParameter pOutput = new MySqlParameter("U_PERMID", MySqlDbType.Int32);
             pOutput.Direction = ParameterDirection.Output;
             m_s.Parameters.Add(pOutput);
 
